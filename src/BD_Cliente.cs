@@ -1,0 +1,159 @@
+using System;
+using Util;
+using SyviNor.Properties;
+using System.Data.SqlClient;
+using System.Data;
+using System.Windows.Forms;
+using Obj_SyviNor;
+
+namespace SyviNor
+{
+    public class BD_Cliente
+    {
+        #region ConUsp
+
+        internal DataTable getClientes(string filtroValor, string columna, bool vigentes)
+        {
+            if (filtroValor != null)
+            {
+                filtroValor = filtroValor.Replace("'", "''");
+            }
+            if (columna.Equals("Cualquiera"))
+            {
+                filtroValor = " and ([Código Cliente] like '%" + filtroValor + "%' " + 
+                    "or [Razón Social] like '%" + filtroValor + "%' " +
+                    "or Giro like '%" + filtroValor + "%'  " +
+                    "or [Nombre Fantasía] like '%" + filtroValor + "%' " +
+                    "or Rut like '%" + filtroValor + "%' " +
+                    "or [Dirección Facturación] like '%" + filtroValor + "%'  " +
+                    "or Email like '%" + filtroValor + "%') ";
+            }
+            else
+            {
+                filtroValor = " and [" + columna.Replace("]", "]]") + "] like '" + filtroValor + "'";
+            }
+            string sql_aux = "";
+            if (vigentes)
+            {
+                sql_aux = " and vigente=1 ";
+            }
+            return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Cliente], " +
+                "[Razón Social], Giro, [Nombre Fantasía], Rut, [Dirección Facturación], " +
+                "[Comuna Facturación], [Ciudad Facturación], Teléfono, Email, [Factor Precio], Vigente " +
+                "from getClientes where [Código Cliente]=[Código Cliente]" + sql_aux + filtroValor);
+        }
+
+        internal void setCliente(Obj_Cliente cli, S_Opcion opcion)
+        {
+            SqlConnection con = null;
+            try
+            {
+                string sql = "";
+                con = S_ConexionBD.getConexion();
+                con.Open();
+                sql = "exec dbo.setCliente ";
+                if (opcion == S_Opcion.INSERTAR)
+                {
+                    sql += "null";
+                }
+                else
+                {
+                    sql += cli.CodCliente;
+                }
+                sql += ",'" + cli.RazonSocial + "'," +
+                    "'" + cli.Giro + "'," +
+                    "'" + cli.NombreFantasia + "'," +
+                    cli.Rut + ",'" + cli.Dv + "'," +
+                    "'" + cli.DireccionFacturacion + "'," +
+                    "'" + cli.ComunaFacturacion + "'," +
+                    "'" + cli.CiudadFacturacion + "'," +
+                    "'" + cli.Telefono + "'," +
+                    "'" + cli.Email + "'," +
+                    cli.FactorPrecio + "," + cli.Vigente +
+                    ",'" + opcion.ToString() + "'";
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            }
+            catch (SqlException er)
+            {
+                if (er.Number == 2627)
+                {
+                    throw new S_Excepcion("E", "El cliente ya existe!");
+                }
+                else
+                {
+                    throw new S_Excepcion("E", "No se puede guardar el cliente");
+                }
+            }
+            catch
+            {
+                throw new S_Excepcion("E", "No se puede guardar el cliente");
+            }
+            finally
+            {
+                if (con != null)
+                {
+                    con.Close();
+                }
+            }
+        }
+
+        internal DataTable getDetalleCliente(Obj_Cliente codCliente)
+        {
+            return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Cliente], " +
+                "[Razón Social], Giro, [Nombre Fantasía], Rut, [Dirección Facturación], " +
+                "[Comuna Facturación], [Ciudad Facturación], Teléfono, Email, [Factor Precio], Vigente " +
+                "from getClientes where [Código Cliente]=" + codCliente.CodCliente);
+        }
+
+        internal DataTable getClienteContacto(string filtroValor, string columna, bool vigentes, string filtroAdicional)
+        {
+            if (filtroValor != null)
+            {
+                filtroValor = filtroValor.Replace("'", "''");
+            }
+            if (columna.Equals("Cualquiera"))
+            {
+                filtroValor = " and ([Código Cliente] like '%" + filtroValor + "%' " +
+                    "or [Razón Social] like '%"+ filtroValor +"%' " +
+                    "or Giro like '%" + filtroValor + "%' " +
+                    "or [Nombre Fantasía] like '%" + filtroValor + "%' " +
+                    "or Rut like '%" + filtroValor + "%' " +
+                    "or [Dirección Facturación] like '%" + filtroValor + "%' " +
+                    "or [Comuna Facturación] like '%" + filtroValor + "%' " +
+                    "or [Ciudad Facturación] like '%" + filtroValor + "%' " +
+                    "or  Teléfono like '%" + filtroValor + "%' " +
+                    "or Email like '%" + filtroValor + "%' " +
+                    "or [Factor Precio] like '%" + filtroValor + "%' " +
+                    "or Vigente like '%" + filtroValor + "%' " +
+                    "or [Código Contacto] like '%" + filtroValor + "%' " +
+                    "or [Nombre Contacto] like '%" + filtroValor + "%' " +
+                    "or [Comuna Contacto] like '%" + filtroValor + "%' " +
+                    "or [Dirección Contacto] like '%" + filtroValor + "%' " +
+                    "or [Email Contacto] like '%" + filtroValor + "%' " +
+                    "or  [Fax Contacto] like '%" + filtroValor + "%' " +
+                    "or [Teléfono1 Contacto] like '%" + filtroValor + "%' " +
+                    "or [Teléfono2 Contacto] like '%" + filtroValor + "%' " +
+                    "or [Contacto Vigente] like '%" + filtroValor + "%') ";
+            }
+            else
+            {
+                filtroValor = " and [" + columna.Replace("]", "]]") + "] like '" + filtroValor + "'";
+            }
+            string sql_aux = "";
+            if (vigentes)
+            {
+                sql_aux = " and Vigente=1 ";
+            }
+            if(filtroAdicional == null)
+            {
+                filtroAdicional = "";
+            }
+            return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Cliente], [Razón Social], Giro, [Nombre Fantasía], Rut, [Dirección Facturación], [Comuna Facturación], " +
+                "[Ciudad Facturación],  Teléfono, Email, [Factor Precio], Vigente, [Código Contacto], [Nombre Contacto], [Comuna Contacto], " +
+                "[Dirección Contacto], [Email Contacto],  [Fax Contacto], [Teléfono1 Contacto], [Teléfono2 Contacto], [Contacto Vigente] from dbo.getClienteContacto " +
+                "where [Código Cliente]=[Código Cliente] " + filtroValor + sql_aux);
+        }
+
+        #endregion
+    }
+}
