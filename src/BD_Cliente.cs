@@ -52,7 +52,7 @@ namespace SyviNor
                 con = S_ConexionBD.getConexion();
                 con.Open();
                 sql = "exec dbo.setCliente ";
-                if (opcion == S_Opcion.INSERTAR)
+                if (opcion == S_Opcion.Insertar)
                 {
                     sql += "null";
                 }
@@ -87,6 +87,39 @@ namespace SyviNor
             catch
             {
                 throw new S_Excepcion("E", "No se puede guardar el cliente");
+            }
+            finally
+            {
+                if (con != null)
+                {
+                    con.Close();
+                }
+            }
+        }
+
+        internal void setContacto(Obj_Contacto c, S_Opcion contexto)
+        {
+            SqlConnection con = null;
+            try
+            {
+                con = S_ConexionBD.getConexion();
+                con.Open();
+                SqlCommand comando = new SqlCommand("exec dbo.setContacto @codContacto, @codCliente, @nombre, @telefono, @email, " +
+                    "@direccionDespacho, @comunaDespacho, @vigente, @contexto", con);
+                comando.Parameters.AddWithValue("@codContacto", contexto == S_Opcion.Insertar ? (object)DBNull.Value : c.CodContacto);
+                comando.Parameters.AddWithValue("@codCliente", c.CodCliente);
+                comando.Parameters.AddWithValue("@nombre", c.Nombre);
+                comando.Parameters.AddWithValue("@telefono", (object)c.Telefono ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@email", (object)c.Email ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@direccionDespacho", (object)c.DireccionDespacho ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@comunaDespacho", (object)c.ComunaDespacho ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@vigente", c.Vigente);
+                comando.Parameters.AddWithValue("@contexto", contexto.ToString());
+                comando.ExecuteNonQuery();
+            }
+            catch
+            {
+                throw new S_Excepcion("E", "No se puede guardar el contacto");
             }
             finally
             {

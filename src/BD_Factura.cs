@@ -100,7 +100,7 @@ namespace SyviNor
                 conexion.Open();
 
                 String query = "";
-                if (contexto==S_Opcion.Agregar) {
+                if (contexto==S_Opcion.Insertar) {
                     query = "exec dbo.setFactura null ";
                 }
                 else {
@@ -118,7 +118,7 @@ namespace SyviNor
 
 
 
-                if (contexto==S_Opcion.Agregar) {
+                if (contexto==S_Opcion.Insertar) {
                     SqlDataReader consulta = new SqlCommand(query, conexion).ExecuteReader();
                     while (consulta.Read()) {
                         f.CodFactura = consulta[0].ToString();

@@ -39,7 +39,7 @@ namespace SyviNor
                 conn = S_ConexionBD.getConexion();
                 conn.Open();
                 string sql = "";
-                if (contexto == S_Opcion.guardar)
+                if (contexto == S_Opcion.Insertar)
                 {
                    sql = "exec dbo.setGuiaDespacho null "; 
                 }
@@ -72,7 +72,7 @@ namespace SyviNor
                 sql = sql + "," + g.Vigente;
                 sql = sql + ",'" + contexto.ToString() + "';";
 
-                if (contexto == S_Opcion.guardar)
+                if (contexto == S_Opcion.Insertar)
                 {
                     reader = new SqlCommand(sql, conn).ExecuteReader();
                     while (reader.Read())

@@ -38,7 +38,7 @@ namespace SyviNor
                 fac.Cantidad = textBox_cantidad.Text;
                 fac.PrecioUnitarioNeto = textBox_precioUnitario.Text;
                 facturasGuia.setDetalle(fac);
-                Dispose();
+                Close();
             }
             catch
             {
@@ -47,7 +47,7 @@ namespace SyviNor
 
         private void button_cerrar_Click(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
 
         #region Codigo generado por el Diseñador de Windows Forms

@@ -1599,9 +1599,9 @@ namespace SyviNor
                 //ingresa la factura a la base de datos
                 String numeroFactura = new BD_Factura().setFactura(f,cliente,dt,contexto);
                 new Util.S_Excepcion("I", "Factura ProForma " + numeroFactura + " guardada, haga click en Aceptar para comenzar la impresión");
-                //si el formulario está en modo "Ingreso" agrega el codigo de la factura
+                //si el formulario está en modo "Insertar" agrega el codigo de la factura
                 //al objeto factura que será impreso.
-                if ( contexto == S_Opcion.Ingreso)
+                if ( contexto == S_Opcion.Insertar)
                 {
                     f.CodFactura = numeroFactura;
                 }
@@ -1660,9 +1660,9 @@ namespace SyviNor
                 //ingresa la factura a la base de datos
                 String numeroFactura = new BD_Factura().setFactura(f,cliente,dt,contexto);
                 new Util.S_Excepcion("I", "Factura guardada, haga click en Aceptar para comenzar la impresión");
-                //si el formulario está en modo "Ingreso" agrega el codigo de la factura
+                //si el formulario está en modo "Insertar" agrega el codigo de la factura
                 //al objeto factura que será impreso.
-                if ( contexto == S_Opcion.Ingreso )
+                if ( contexto == S_Opcion.Insertar )
                 {
                     f.CodFactura = numeroFactura;
                 }
@@ -1683,10 +1683,10 @@ namespace SyviNor
         private Obj_SyviNor.Obj_Factura guardarFactura(bool imprimir) {
             Obj_SyviNor.Obj_Factura f = new Obj_SyviNor.Obj_Factura();
             //verifica si la factura es nueva para agregar el cod_factura
-            if (contexto != S_Opcion.Ingreso)
+            if (contexto != S_Opcion.Insertar)
             {
                 // factura_update is set only by getDatos through the editing constructor, so any
-                // context other than Ingreso needs that constructor.
+                // context other than Insertar needs that constructor.
                 f.CodFactura = factura_update.Rows[0]["Código Factura"].ToString();
             } 
             //recupera la informacion de la factura

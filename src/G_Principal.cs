@@ -67,6 +67,7 @@ namespace SyviNor
             }
             else if (S_NivelAcceso.Jefe())
             {
+                búsquedasEInformaciónToolStripMenuItem.Visible =
                 registroDeActividadesToolStripMenuItem.Visible =
                 configuraciónToolStripMenuItem.Visible =
                 pictureBox1.Enabled = true;

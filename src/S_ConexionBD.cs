@@ -56,12 +56,12 @@ namespace SyviNor
                     }
                     catch(SqlException e)
                     {
-                        // SQL Server error 18488 means the login's password must be changed. The
-                        // connection object is kept, so later calls return it without testing
-                        // again.
+                        // SQL Server error 18488 means the login's password must be changed. After
+                        // the change the connection is made with the new password; a cancelled
+                        // change fails the login.
                         if (e.Number == 18488)
                         {
-                            new G_CambiaPassword(StringConexion).ShowDialog();
+                            ConexionSQL = new G_CambiaPassword(StringConexion).ShowDialog() == DialogResult.OK ? new SqlConnection(StringConexion) : throw new S_Excepcion();
                         }
                         else
                         {

@@ -1,0 +1,141 @@
+using System;
+using System.Globalization;
+using Util;
+
+namespace Obj_SyviNor
+{
+    /// <summary>
+    /// Cliente. BD_Cliente.setCliente arma el exec sin escapar nada: el rut y el factor de precio van
+    /// sin comillas (lo no asignado va como null) y los textos entre comillas, por eso aquí se
+    /// duplican sus comillas simples.
+    /// </summary>
+    public class Obj_Cliente
+    {
+        private string codCliente;
+        private string razonSocial;
+        private string giro;
+        private string nombreFantasia;
+        private string rut = "null";
+        private string dv;
+        private string direccionFacturacion;
+        private string comunaFacturacion;
+        private string ciudadFacturacion;
+        private string telefono;
+        private string email;
+        private string factorPrecio = "null";
+
+        #region Propiedades
+
+        public bool Vigente { get; set; }
+
+        public string CodCliente
+        {
+            get { return codCliente; }
+            set
+            {
+                if (value == null || value.Trim().Equals(""))
+                    throw new S_Excepcion("E", "Debe seleccionar un cliente");
+                codCliente = value;
+            }
+        }
+
+        public string RazonSocial
+        {
+            get { return razonSocial; }
+            set
+            {
+                if (value == null || value.Trim().Equals(""))
+                    throw new S_Excepcion("E", "La razón social no debe estar vacía");
+                razonSocial = texto(value);
+            }
+        }
+
+        public string Rut
+        {
+            get { return rut; }
+            set
+            {
+                int numero;
+                if (value == null || value.Trim().Equals(""))
+                    throw new S_Excepcion("E", "El rut no debe estar vacío");
+                if (!int.TryParse(value.Replace(".", ""), out numero))
+                    throw new S_Excepcion("E", "El rut debe ser numérico, sin dígito verificador");
+                rut = numero.ToString();
+            }
+        }
+
+        public string Dv
+        {
+            get { return dv; }
+            set
+            {
+                if (value == null || value.Trim().Equals(""))
+                    throw new S_Excepcion("E", "El dígito verificador no debe estar vacío");
+                dv = texto(value);
+            }
+        }
+
+        public string FactorPrecio
+        {
+            get { return factorPrecio; }
+            set
+            {
+                decimal numero;
+                if (value == null || value.Trim().Equals(""))
+                    throw new S_Excepcion("E", "El factor de precio no debe estar vacío");
+                if (!decimal.TryParse(value, NumberStyles.Number, CultureInfo.CurrentCulture, out numero))
+                    throw new S_Excepcion("E", "El factor de precio debe ser numérico");
+                factorPrecio = numero.ToString(CultureInfo.InvariantCulture);
+            }
+        }
+
+        public string Giro
+        {
+            get { return giro; }
+            set { giro = texto(value); }
+        }
+
+        public string NombreFantasia
+        {
+            get { return nombreFantasia; }
+            set { nombreFantasia = texto(value); }
+        }
+
+        public string DireccionFacturacion
+        {
+            get { return direccionFacturacion; }
+            set { direccionFacturacion = texto(value); }
+        }
+
+        public string ComunaFacturacion
+        {
+            get { return comunaFacturacion; }
+            set { comunaFacturacion = texto(value); }
+        }
+
+        public string CiudadFacturacion
+        {
+            get { return ciudadFacturacion; }
+            set { ciudadFacturacion = texto(value); }
+        }
+
+        public string Telefono
+        {
+            get { return telefono; }
+            set { telefono = texto(value); }
+        }
+
+        public string Email
+        {
+            get { return email; }
+            set { email = texto(value); }
+        }
+
+        #endregion
+
+        private static string texto(string valor)
+        {
+            return valor == null ? null : valor.Replace("'", "''");
+        }
+    }
+}
