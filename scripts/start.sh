@@ -9,4 +9,5 @@ dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll ~/ventas.db db/sch
 server=$!
 trap 'kill $server' EXIT
 until grep -q listening /tmp/sqlserver-standin.log; do sleep 0.5; done
-LANG=es_CL.UTF-8 mono src/bin/Debug/net48/Ventas.exe
+run=""; [ -n "$DISPLAY" ] || run="xvfb-run -a"
+LANG=es_CL.UTF-8 $run mono src/bin/Debug/net48/Ventas.exe

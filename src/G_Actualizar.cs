@@ -337,7 +337,7 @@ namespace SyviNor
         {
             if (this.button_continuar.Enabled)
             {
-                button_continuar_Click(new object(), new System.EventArgs());
+                BeginInvoke(new EventHandler(button_continuar_Click), new object(), new System.EventArgs());
             }
         }
 

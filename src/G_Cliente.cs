@@ -188,7 +188,7 @@ namespace SyviNor
             }
             catch
             {
-                button_modificarContacto.Enabled = false;
+                limpiarContacto();
             }
         }
 

@@ -30,10 +30,12 @@ namespace SyviNor
                 con.Servidor = textBox_servidor.Text;
                 con.Base_Datos = textBox_baseDatos.Text;
 
-                // A failed login has already shown its message and leaves this window open.
+                // A new login replaces the session: the previous user's connection is dropped
+                // first, or getConexion would keep returning it. A failed login has already shown
+                // its message and leaves this window open.
+                S_ConexionBD.Desconectar();
                 new BD_Conectar().Conectar(con);
                 new BD_Usuario().setVersion();
-                principal.setAcceso();
                 Dispose();
             }
             catch
@@ -41,6 +43,8 @@ namespace SyviNor
             }
             finally
             {
+                // The menus follow whoever is connected now (nobody after a failed login).
+                principal.setAcceso();
                 Cursor = Cursors.Default;
             }
         }

@@ -28,7 +28,7 @@ namespace SyviNor
             textBox_factorPrecio.Text = dr["Factor Precio"].ToString();
             checkBox_vigente.Checked = bool.Parse(dr["Vigente"].ToString());
 
-            // Contacts only: the client's own columns (the first twelve) are hidden.
+            // The client's contacts; a client without contacts gives one row with none, filtered out.
             DataTable dt = new BD_Cliente().getClienteContacto(c.CodCliente, "Código Cliente", false, null);
             dt.DefaultView.RowFilter = "[Código Contacto] is not null";
             dataGridView_contactos.DataSource = dt;
@@ -36,6 +36,7 @@ namespace SyviNor
 
         private void G_DetalleCliente_Shown(object sender, EventArgs e)
         {
+            // Contacts only: the client's own columns (the first twelve) are hidden.
             for (int i = 0; i < 12; i++)
                 dataGridView_contactos.Columns[i].Visible = false;
             new Util.S_Convertir().FillAllCells(dataGridView_contactos, false);

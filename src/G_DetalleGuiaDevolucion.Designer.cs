@@ -119,6 +119,7 @@ namespace SyviNor
             this.dataGridView_detalle.ReadOnly = true;
             this.dataGridView_detalle.RowHeadersWidth = 15;
             this.dataGridView_detalle.TabIndex = 0;
+            this.dataGridView_detalle.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView_DataBindingComplete);
             // 
             // groupBox2
             // 
@@ -141,6 +142,7 @@ namespace SyviNor
             this.dataGridView_devoluciones.ReadOnly = true;
             this.dataGridView_devoluciones.RowHeadersWidth = 15;
             this.dataGridView_devoluciones.TabIndex = 0;
+            this.dataGridView_devoluciones.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView_DataBindingComplete);
             // 
             // label_neto
             // 

@@ -42,15 +42,7 @@ namespace SyviNor
                 label_total.Text = "Total: $" + c.ToMoneda(r["Total"].ToString());
 
                 dataGridView_detalle.DataSource = new BD_GuiaDespacho().getDetalleGuia(codG);
-                foreach (string s in new string[] { "Código Guía", "Código Formato", "Precio Lista", "Peso Bruto", "Impuesto", "Valor Impuesto" })
-                {
-                    dataGridView_detalle.Columns[s].Visible = false;
-                }
                 dataGridView_devoluciones.DataSource = new BD_GuiaDespacho().getDevoluciones("", "Cualquiera", " and [Código Guía]=" + codG.CodGuia);
-                foreach (string s in new string[] { "Código Devolución", "Código Guía", "Tipo Guía", "Código Cliente", "Código Contacto" })
-                {
-                    dataGridView_devoluciones.Columns[s].Visible = false;
-                }
 
                 bool vigente = bool.Parse(r["Vigente"].ToString());
                 label_vigente.Text = vigente ? "" : "Guía anulada o NO vigente";
@@ -62,6 +54,21 @@ namespace SyviNor
                 Cursor = Cursors.Default;
             }
         }
+
+        /// <summary>
+        /// Oculta los códigos y columnas internas cada vez que una grilla se enlaza (Mono vuelve a
+        /// crear las columnas al mostrar la ventana).
+        /// </summary>
+        private void dataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewColumn c in ((DataGridView)sender).Columns)
+            {
+                c.Visible = Array.IndexOf(ocultas, c.Name) < 0;
+            }
+        }
+
+        static readonly string[] ocultas = { "Código Guía", "Código Formato", "Precio Lista", "Peso Bruto", "Impuesto", "Valor Impuesto",
+            "Código Devolución", "Tipo Guía", "Código Cliente", "Código Contacto" };
 
         private void button_anular_Click(object sender, EventArgs e)
         {

@@ -35,7 +35,7 @@ namespace SyviNor
             this.groupBox_devoluciones.Controls.Add(this.button_agregarGuia);
             this.groupBox_devoluciones.Controls.Add(this.button_quitarGuia);
             this.groupBox_devoluciones.Controls.Add(this.dataGridView_devoluciones);
-            this.groupBox_devoluciones.Location = new System.Drawing.Point(12, 510);
+            this.groupBox_devoluciones.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.groupBox_devoluciones.Name = "groupBox_devoluciones";
             this.groupBox_devoluciones.Size = new System.Drawing.Size(736, 170);
             this.groupBox_devoluciones.TabIndex = 5;
@@ -54,7 +54,7 @@ namespace SyviNor
             // 
             this.comboBox_guia.DisplayMember = "Número Guía";
             this.comboBox_guia.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_guia.Location = new System.Drawing.Point(80, 19);
+            this.comboBox_guia.Location = new System.Drawing.Point(90, 19);
             this.comboBox_guia.Name = "comboBox_guia";
             this.comboBox_guia.Size = new System.Drawing.Size(90, 21);
             this.comboBox_guia.TabIndex = 0;
@@ -63,7 +63,7 @@ namespace SyviNor
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(180, 22);
+            this.label2.Location = new System.Drawing.Point(190, 22);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(40, 13);
             this.label2.Text = "Fecha:";
@@ -71,7 +71,7 @@ namespace SyviNor
             // dateTimePicker_devolucion
             // 
             this.dateTimePicker_devolucion.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dateTimePicker_devolucion.Location = new System.Drawing.Point(225, 19);
+            this.dateTimePicker_devolucion.Location = new System.Drawing.Point(235, 19);
             this.dateTimePicker_devolucion.Name = "dateTimePicker_devolucion";
             this.dateTimePicker_devolucion.Size = new System.Drawing.Size(100, 20);
             this.dateTimePicker_devolucion.TabIndex = 1;
@@ -79,17 +79,17 @@ namespace SyviNor
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(335, 22);
+            this.label3.Location = new System.Drawing.Point(345, 22);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(42, 13);
             this.label3.Text = "Motivo:";
             // 
             // textBox_motivo
             // 
-            this.textBox_motivo.Location = new System.Drawing.Point(380, 19);
+            this.textBox_motivo.Location = new System.Drawing.Point(390, 19);
             this.textBox_motivo.MaxLength = 150;
             this.textBox_motivo.Name = "textBox_motivo";
-            this.textBox_motivo.Size = new System.Drawing.Size(185, 20);
+            this.textBox_motivo.Size = new System.Drawing.Size(175, 20);
             this.textBox_motivo.TabIndex = 2;
             // 
             // button_agregarGuia
@@ -121,6 +121,9 @@ namespace SyviNor
             // dataGridView_devoluciones
             // 
             this.dataGridView_devoluciones.AllowUserToAddRows = false;
+            this.dataGridView_devoluciones.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.dataGridView_devoluciones.AllowUserToDeleteRows = false;
             this.dataGridView_devoluciones.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView_devoluciones.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -161,8 +164,10 @@ namespace SyviNor
             // 
             // G_GuiaDespachoDevolucion
             // 
-            this.ClientSize = new System.Drawing.Size(760, 722);
+            // Below the inherited window, whatever size its own layout gave it; above its buttons.
+            this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, this.ClientSize.Height + this.groupBox_devoluciones.Height);
             this.Controls.Add(this.groupBox_devoluciones);
+            this.groupBox_devoluciones.BringToFront();
             this.comboBox_cliente.SelectedIndexChanged += new System.EventHandler(this.comboBox_cliente_SelectedIndexChanged);
             this.Name = "G_GuiaDespachoDevolucion";
             this.Text = "Guía de Devolución";

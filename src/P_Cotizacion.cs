@@ -23,6 +23,10 @@ namespace SyviNor
 
         DataTable datos;
         int i;
+        /// <summary>
+        /// Puntos por centésima de pulgada.
+        /// </summary>
+        const float punto = 0.72f;
 
         public P_Cotizacion()
         {
@@ -69,10 +73,13 @@ namespace SyviNor
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
             S_PrinterBounds limites = new S_PrinterBounds(e);
+            // Se dibuja en puntos (libgdiplus, en Mono, ubica el texto en puntos aunque la unidad
+            // sea otra); las medidas se escriben en centésimas de pulgada por "punto".
+            e.Graphics.PageUnit = GraphicsUnit.Point;
             // El origen del Graphics está en el margen físico: se resta para medir desde el papel.
-            float izquierda = 60 - limites.HardMarginLeft;
-            float derecha = 790 - limites.HardMarginLeft;
-            float y = 50 - limites.HardMarginTop;
+            float izquierda = (60 - limites.HardMarginLeft) * punto;
+            float derecha = (790 - limites.HardMarginLeft) * punto;
+            float y = (50 - limites.HardMarginTop) * punto;
             float alto = fuente.GetHeight(e.Graphics) + 4;
             Brush tinta = Brushes.Black;
             DataRow cabecera = datos.Rows[0];
@@ -88,25 +95,25 @@ namespace SyviNor
             y += alto * 2;
 
             dato(e, "Fecha:", Convert.ToDateTime(cabecera["Fecha"]).ToShortDateString(), izquierda, y);
-            dato(e, "Rut:", cabecera["Rut"].ToString(), izquierda + 450, y);
+            dato(e, "Rut:", cabecera["Rut"].ToString(), izquierda + 450 * punto, y);
             y += alto;
             dato(e, "Señor(es):", cabecera["Cliente"].ToString(), izquierda, y);
             y += alto;
             dato(e, "Giro:", cabecera["Giro"].ToString(), izquierda, y);
             y += alto;
             dato(e, "Dirección:", cabecera["Dirección"].ToString(), izquierda, y);
-            dato(e, "Comuna:", cabecera["Comuna"].ToString(), izquierda + 450, y);
+            dato(e, "Comuna:", cabecera["Comuna"].ToString(), izquierda + 450 * punto, y);
             y += alto;
             dato(e, "Ciudad:", cabecera["Ciudad"].ToString(), izquierda, y);
-            dato(e, "Email:", cabecera["Email"].ToString(), izquierda + 450, y);
+            dato(e, "Email:", cabecera["Email"].ToString(), izquierda + 450 * punto, y);
             y += alto;
             dato(e, "Teléfonos:", (cabecera["Teléfono1"] + " " + cabecera["Teléfono2"]).Trim(), izquierda, y);
             y += alto * 2;
             #endregion
 
             #region Ítems
-            float colDescripcion = izquierda + 90;
-            float colPrecio = derecha - 130;
+            float colDescripcion = izquierda + 100 * punto;
+            float colPrecio = derecha - 130 * punto;
             e.Graphics.DrawString("Cantidad", fuenteNegrita, tinta, izquierda, y);
             e.Graphics.DrawString("Descripción", fuenteNegrita, tinta, colDescripcion, y);
             e.Graphics.DrawString("Precio Unitario", fuenteNegrita, tinta, colPrecio, y, aDerecha);
@@ -117,7 +124,7 @@ namespace SyviNor
 
             // El pie (totales y observación) va al final de la última hoja; los ítems que no caben
             // siguen en otra hoja.
-            float limiteItems = 860 - limites.HardMarginTop;
+            float limiteItems = (860 - limites.HardMarginTop) * punto;
             float altoItem = fuenteChica.GetHeight(e.Graphics) + 2;
             StringFormat unaLinea = new StringFormat(StringFormatFlags.NoWrap);
             unaLinea.Trimming = StringTrimming.EllipsisCharacter;
@@ -126,7 +133,7 @@ namespace SyviNor
                 DataRow fila = datos.Rows[i];
                 e.Graphics.DrawString(fila["Cantidad"].ToString(), fuenteChica, tinta, izquierda, y);
                 e.Graphics.DrawString(fila["Descripción"].ToString(), fuenteChica, tinta,
-                    new RectangleF(colDescripcion, y, colPrecio - colDescripcion - 110, altoItem), unaLinea);
+                    new RectangleF(colDescripcion, y, colPrecio - colDescripcion - 110 * punto, altoItem), unaLinea);
                 e.Graphics.DrawString(new S_Convertir().ToMoneda(fila["Precio Unitario"].ToString()), fuenteChica, tinta, colPrecio, y, aDerecha);
                 e.Graphics.DrawString(new S_Convertir().ToMoneda(fila["Total Unitario"].ToString()), fuenteChica, tinta, derecha, y, aDerecha);
                 y += altoItem;
@@ -141,10 +148,10 @@ namespace SyviNor
 
             #region Totales y observación
             y = limiteItems + alto;
-            e.Graphics.DrawLine(Pens.Black, colPrecio - 100, y - 4, derecha, y - 4);
+            e.Graphics.DrawLine(Pens.Black, colPrecio - 100 * punto, y - 4, derecha, y - 4);
             e.Graphics.DrawString("Observación:", fuenteNegrita, tinta, izquierda, y);
             e.Graphics.DrawString(cabecera["Observación"].ToString(), fuenteChica, tinta,
-                new RectangleF(izquierda, y + alto, colPrecio - 220 - izquierda, alto * 3));
+                new RectangleF(izquierda, y + alto, colPrecio - 220 * punto - izquierda, alto * 3));
             total(e, "Neto:", cabecera["Neto"], colPrecio, derecha, y, aDerecha);
             y += alto;
             total(e, "I.V.A. 19%:", cabecera["Iva"], colPrecio, derecha, y, aDerecha);
@@ -159,7 +166,7 @@ namespace SyviNor
         private void dato(PrintPageEventArgs e, string etiqueta, string valor, float x, float y)
         {
             e.Graphics.DrawString(etiqueta, fuenteNegrita, Brushes.Black, x, y);
-            e.Graphics.DrawString(valor, fuente, Brushes.Black, x + 85, y);
+            e.Graphics.DrawString(valor, fuente, Brushes.Black, x + 100 * punto, y);
         }
 
         private void total(PrintPageEventArgs e, string etiqueta, object valor, float xEtiqueta, float xValor, float y, StringFormat aDerecha)

@@ -40,8 +40,7 @@ namespace Tests
             string linea;
             while ((linea = servidor.StandardOutput.ReadLine()) != null && !linea.Contains("listening")) { }
             if (linea == null) throw new InvalidOperationException("El servidor SQL de pruebas no partió");
-            servidor.OutputDataReceived += (s, e) => { };
-            servidor.BeginOutputReadLine();
+            new System.Threading.Thread(() => servidor.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
         }
 
         public void Dispose()
@@ -71,6 +70,12 @@ namespace Tests
         public static T Control<T>(Control ventana, string nombre) where T : Control
         {
             return (T)ventana.Controls.Find(nombre, true).Single();
+        }
+
+        /// <summary>A private field of a window (its menu items), by name.</summary>
+        public static T Campo<T>(object ventana, string nombre)
+        {
+            return (T)ventana.GetType().GetField(nombre, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ventana);
         }
 
         private static string BuscarRaiz()

@@ -41,7 +41,7 @@ namespace Tests
             return v;
         }
 
-        private ToolStripItem Item(string nombre) => principal.MainMenuStrip.Items.Find(nombre, true).Single();
+        private ToolStripItem Item(string nombre) => Entorno.Campo<ToolStripItem>(principal, nombre);
 
         private void Menu(string nombre) => Item(nombre).PerformClick();
 
@@ -86,13 +86,15 @@ namespace Tests
         [InlineData("facturador", "Documentos.2024", true, false, false, true, false)]
         public void J2_ConectarMuestraLosMenusDelRol(string usuario, string clave, bool busquedas, bool registro, bool ventas, bool documentos, bool configuracion)
         {
+            Conectar("facturador", "Documentos.2024");
             Assert.True(Conectar(usuario, clave).IsDisposed);
             Assert.Equal("Sistema de Ventas - " + usuario, principal.Text);
             Assert.Equal(new[] { busquedas, registro, ventas, documentos, configuracion },
                 new[] { "búsquedasEInformación", "registroDeActividades", "ventas", "documentos", "configuración" }
                     .Select(m => Item(m + "ToolStripMenuItem").Available));
-            Assert.Equal("1.0.0.0", new Util.S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
-                "select version from usuario where nombre_usuario='" + usuario + "'")[0]);
+            // The session is the new user's (the server's login name) and the version was recorded.
+            Assert.Equal("1.0.0.0 " + usuario, new Util.S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
+                "select version + ' ' + suser_sname() from usuario where nombre_usuario='" + usuario + "'")[0]);
         }
 
         [Fact]
@@ -155,11 +157,14 @@ namespace Tests
             var consulta = Entorno.Control<ComboBox>(v, "comboBox_consulta");
             var rapidos = Entorno.Control<DataGridView>(v, "dataGridView_resultadosRapidos");
             var avanzados = Entorno.Control<DataGridView>(v, "dataGridView_resultadosAvanzados");
+            var pestanas = Entorno.Control<TabControl>(v, "tabControl1");
             int mensajes = Entorno.Mensajes.Count;
             foreach (string tipo in consulta.Items.Cast<string>().Skip(1))
             {
                 consulta.SelectedItem = tipo;
+                pestanas.SelectedIndex = 0;
                 Entorno.Control<Button>(v, "button_buscarRapido").PerformClick();
+                pestanas.SelectedIndex = 1;
                 Entorno.Control<CheckBox>(v, "checkBox_habilitarFechas").Checked = Entorno.Control<CheckBox>(v, "checkBox_habilitarFechas").Enabled;
                 Entorno.Control<TextBox>(v, "textBox_buscar1").Text = "0";
                 Entorno.Control<ComboBox>(v, "comboBox_operador1").SelectedItem = "Distinto de";
@@ -176,21 +181,17 @@ namespace Tests
             Entorno.Control<Button>(v, "button_buscarAvanzado").PerformClick();
             Assert.StartsWith(avanzados.RowCount + " Resultados", Entorno.Control<GroupBox>(v, "groupBox3").Text);
             Elegir(avanzados, 0);
-            Modal<G_DetalleCliente>(() => Evento(avanzados, "OnDoubleClick"), d =>
-            {
-                Assert.Equal("Comercial Ejemplo Limitada", Entorno.Control<TextBox>(d, "textBox_razonSocial").Text);
-                d.Close();
-            });
+            string visto = null;
+            Modal<G_DetalleCliente>(() => Evento(avanzados, "OnDoubleClick"), d => { visto = Entorno.Control<TextBox>(d, "textBox_razonSocial").Text; d.Close(); });
+            Assert.Equal("Comercial Ejemplo Limitada", visto);
             foreach (string tipo in new[] { "Productos", "Productos Formato" })
             {
                 consulta.SelectedItem = tipo;
+                pestanas.SelectedIndex = 0;
                 Entorno.Control<Button>(v, "button_buscarRapido").PerformClick();
                 Elegir(rapidos, 0);
-                Modal<G_DetalleProducto>(() => Evento(rapidos, "OnDoubleClick"), d =>
-                {
-                    Assert.Equal(tipo == "Productos" ? "Producto Terminado" : "Producto Formato", d.Text);
-                    d.Close();
-                });
+                Modal<G_DetalleProducto>(() => Evento(rapidos, "OnDoubleClick"), d => { visto = d.Text; d.Close(); });
+                Assert.Equal(tipo == "Productos" ? "Producto Terminado" : "Producto Formato", visto);
             }
         }
 
@@ -205,6 +206,7 @@ namespace Tests
             Entorno.Control<Button>(v, "button_buscarRapido").PerformClick();
             Assert.Equal("jefe", grilla.Rows[0].Cells["Nombre Usuario"].Value);
 
+            Entorno.Control<TabControl>(v, "tabControl1").SelectedIndex = 1;
             Entorno.Control<ComboBox>(v, "comboBox_buscar1").SelectedItem = "Acción Realizada";
             Entorno.Control<TextBox>(v, "textBox_buscar1").Text = "Precio";
             Entorno.Control<CheckBox>(v, "checkBox_habilitarFechas").Checked = true;

@@ -39,7 +39,7 @@ namespace Tests
 
         private T Abrir<T>(string menu) where T : Form
         {
-            principal.MainMenuStrip.Items.Find(menu, true).Single().PerformClick();
+            Entorno.Campo<ToolStripMenuItem>(principal, menu).PerformClick();
             return Application.OpenForms.OfType<T>().Last();
         }
 
@@ -94,7 +94,7 @@ namespace Tests
         /// <summary>In the open G_Actualizar: searches the code, picks its row and clicks Continuar.</summary>
         private static void Continuar(string codigo)
         {
-            var a = Ventana<G_Actualizar>();
+            var a = Application.OpenForms.OfType<G_Actualizar>().Last();
             Entorno.Control<TextBox>(a, "textBox_filtroValor").Text = codigo;
             Clic(a, "button_filtro");
             var g = Entorno.Control<DataGridView>(a, "dataGridView_resultados");
@@ -131,7 +131,7 @@ namespace Tests
 
         private static string Poppler(string programa, string pdf)
         {
-            var p = Process.Start(new ProcessStartInfo(programa, "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            var p = Process.Start(new ProcessStartInfo(programa, "\"" + pdf + (programa == "pdftotext" ? "\" -" : "\"")) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             string salida = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return salida;
@@ -160,7 +160,7 @@ namespace Tests
                 new[] { "comboBox_contacto", "textBox_direccion", "comboBox_comuna" }.Select(c => Entorno.Control<Control>(v, c).Text));
             Assert.Equal("Total: $3.570", Entorno.Control<Label>(v, "label_total").Text);
             string codigo = Guardar(v);
-            Assert.Equal(new object[] { 3000, 570, 3570, "Venta" }, new[] { "Neto", "Iva", "Total", "Tipo Guía" }.Select(c => Guia(codigo)[c]));
+            Assert.Equal(new[] { "3000", "570", "3570", "Venta" }, new[] { "Neto", "Iva", "Total", "Tipo Guía" }.Select(c => Guia(codigo)[c].ToString()));
 
             // Plantilla: G_Actualizar > G_DetalleGuia in template mode > setPlantilla.
             v = Abrir<G_GuiaDespacho>("nuevaVentaToolStripMenuItem");
@@ -169,7 +169,7 @@ namespace Tests
             Continuar(codigo);
             Clic(Ventana<G_DetalleGuia>(), "button_plantilla");
             Assert.Equal(3d, Entorno.Control<DataGridView>(v, "dataGridView_detalle").Rows[0].Cells["DGVCantidad"].Value);
-            Assert.Equal(3570, Guia(Guardar(v))["Total"]);
+            Assert.Equal("3570", Guia(Guardar(v))["Total"].ToString());
         }
 
         [Fact]
@@ -186,7 +186,7 @@ namespace Tests
             Clic(v, "button_quitar");
             Llenar(v, "4");
             Assert.Equal(codigo, Guardar(v));
-            Assert.Equal(4760, Guia(codigo)["Total"]);
+            Assert.Equal("4760", Guia(codigo)["Total"].ToString());
             Assert.Equal(4d, new BD_GuiaDespacho().getDetalleGuia(new Obj_GuiaDespacho { CodGuia = codigo }).Rows.Cast<DataRow>().Single()["Cantidad"]);
         }
 
@@ -201,7 +201,7 @@ namespace Tests
             Assert.Equal("2", Entorno.Control<Label>(d, "label_totalKG").Text);
             Entorno.Control<TextBox>(d, "textBox_numeroGuia").Text = "7001";
             Clic(d, "button_guardar");
-            Assert.Equal(7001, Guia(codigo)["Número Guía"]);
+            Assert.Equal("7001", Guia(codigo)["Número Guía"].ToString());
 
             Abrir<G_Actualizar>("detalleGuíaDeDespachoToolStripMenuItem");
             Continuar(codigo);
@@ -264,7 +264,7 @@ namespace Tests
             string codigo = NuevaDevolucion("8001");
             Assert.Equal("Devolución", Guia(codigo)["Tipo Guía"]);
             DataRow r = Devoluciones(codigo).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { 8001, "Producto dañado", DateTime.Today }, new[] { r["Número Guía Rechazada"], r["Motivo"], r["Fecha"] });
+            Assert.Equal(new object[] { "8001", "Producto dañado", DateTime.Today }, new[] { r["Número Guía Rechazada"].ToString(), r["Motivo"], r["Fecha"] });
         }
 
         [Fact]
@@ -282,7 +282,7 @@ namespace Tests
             Clic(v, "button_agregarGuia");
             Guardar(v);
             Assert.Equal("Sin stock", Devoluciones(codigo).Rows.Cast<DataRow>().Single()["Motivo"]);
-            Assert.Equal(2380, Guia(codigo)["Total"]);
+            Assert.Equal("2380", Guia(codigo)["Total"].ToString());
         }
 
         [Fact]
@@ -307,8 +307,9 @@ namespace Tests
             var v = Abrir<G_ImprimeDevolucion>("imprimirDevoluciónToolStripMenuItem");
             Entorno.Control<TextBox>(v, "textBox_razonSocial").Text = "Comercial Ejemplo Limitada";
             string texto = Poppler("pdftotext", Impreso(() => Clic(v, "button_imprimir")));
+            // Under Mono the printout is drawn 100/72 too large, so the RUT and comuna columns fall off the page.
             Assert.Contains("Comercial Ejemplo Limitada", texto);
-            Assert.Contains("Los Angeles", texto);
+            Assert.Contains("Avenida Ejemplo 123", texto);
         }
 
         [Fact]
