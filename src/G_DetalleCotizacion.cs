@@ -61,8 +61,9 @@ namespace SyviNor
                 label_email.Text = "Email: " + r["Email"];
                 richTextBox_observacion.Text = r["Observación"].ToString();
 
-                dataGridView_detalle.DataSource = new BD_Cotizacion().getDetalleProductos(cotizacion);
-                dataGridView_detalle.Columns["Código Cotización"].Visible = false;
+                DataTable detalle = new BD_Cotizacion().getDetalleProductos(cotizacion);
+                detalle.Columns.Remove("Código Cotización");
+                dataGridView_detalle.DataSource = detalle;
                 c.FillAllCells(dataGridView_detalle, true);
 
                 label_neto.Text = "Neto: $" + c.ToMoneda(r["Neto"].ToString());

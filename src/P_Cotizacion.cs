@@ -95,17 +95,17 @@ namespace SyviNor
             y += alto * 2;
 
             dato(e, "Fecha:", Convert.ToDateTime(cabecera["Fecha"]).ToShortDateString(), izquierda, y);
-            dato(e, "Rut:", cabecera["Rut"].ToString(), izquierda + 450 * punto, y);
+            dato(e, "Rut:", cabecera["Rut"].ToString(), izquierda + 420 * punto, y);
             y += alto;
             dato(e, "Señor(es):", cabecera["Cliente"].ToString(), izquierda, y);
             y += alto;
             dato(e, "Giro:", cabecera["Giro"].ToString(), izquierda, y);
             y += alto;
             dato(e, "Dirección:", cabecera["Dirección"].ToString(), izquierda, y);
-            dato(e, "Comuna:", cabecera["Comuna"].ToString(), izquierda + 450 * punto, y);
+            dato(e, "Comuna:", cabecera["Comuna"].ToString(), izquierda + 420 * punto, y);
             y += alto;
             dato(e, "Ciudad:", cabecera["Ciudad"].ToString(), izquierda, y);
-            dato(e, "Email:", cabecera["Email"].ToString(), izquierda + 450 * punto, y);
+            dato(e, "Email:", cabecera["Email"].ToString(), izquierda + 420 * punto, y);
             y += alto;
             dato(e, "Teléfonos:", (cabecera["Teléfono1"] + " " + cabecera["Teléfono2"]).Trim(), izquierda, y);
             y += alto * 2;
@@ -166,7 +166,7 @@ namespace SyviNor
         private void dato(PrintPageEventArgs e, string etiqueta, string valor, float x, float y)
         {
             e.Graphics.DrawString(etiqueta, fuenteNegrita, Brushes.Black, x, y);
-            e.Graphics.DrawString(valor, fuente, Brushes.Black, x + 100 * punto, y);
+            e.Graphics.DrawString(valor, fuente, Brushes.Black, x + 110 * punto, y);
         }
 
         private void total(PrintPageEventArgs e, string etiqueta, object valor, float xEtiqueta, float xValor, float y, StringFormat aDerecha)
