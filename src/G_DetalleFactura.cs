@@ -25,9 +25,17 @@ namespace SyviNor
         {
             try
             {
+                ocultarColumnas();
                 new S_Convertir().FillAllCells(dataGridView_detalleFactura, true);
             }
             catch { }
+        }
+
+        // The bound columns are made again when the grid is first shown, so they are hidden then too.
+        private void ocultarColumnas()
+        {
+            dataGridView_detalleFactura.Columns["Código Factura"].Visible = false;
+            dataGridView_detalleFactura.Columns["Código Guía"].Visible = false;
         }
 
         private void getDatos()
@@ -57,8 +65,7 @@ namespace SyviNor
 
                 // Detalle
                 dataGridView_detalleFactura.DataSource = dd;
-                dataGridView_detalleFactura.Columns["Código Factura"].Visible = false;
-                dataGridView_detalleFactura.Columns["Código Guía"].Visible = false;
+                ocultarColumnas();
 
                 // Montos
                 label_neto.Text = "Neto: $" + new S_Convertir().ToMoneda(dt.Rows[0]["Neto"].ToString());

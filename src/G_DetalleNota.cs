@@ -25,10 +25,18 @@ namespace SyviNor
         {
             try
             {
+                ocultarColumnas();
                 new S_Convertir().FillAllCells(dataGridView_facturas, true);
                 new S_Convertir().FillAllCells(dataGridView_detalleNota, true);
             }
             catch { }
+        }
+
+        // The bound columns are made again when the grids are first shown, so they are hidden then too.
+        private void ocultarColumnas()
+        {
+            dataGridView_facturas.Columns["Código Nota"].Visible = false;
+            dataGridView_detalleNota.Columns["Código Nota"].Visible = false;
         }
 
         private void getDatos()
@@ -51,9 +59,8 @@ namespace SyviNor
 
                 // Facturas y detalle
                 dataGridView_facturas.DataSource = new BD_Factura().getFactura(no);
-                dataGridView_facturas.Columns["Código Nota"].Visible = false;
                 dataGridView_detalleNota.DataSource = new BD_Nota().getDetalleNota(no);
-                dataGridView_detalleNota.Columns["Código Nota"].Visible = false;
+                ocultarColumnas();
 
                 // Montos
                 label_neto.Text = "Neto: $" + new S_Convertir().ToMoneda(dt.Rows[0]["Neto"].ToString());

@@ -607,6 +607,7 @@ namespace SyviNor
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Nueva Nota de Crédito o Débito";
+            this.Shown += new System.EventHandler(this.G_Nota_Shown);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -64,9 +64,8 @@ namespace SyviNor
                 }
                 foreach (DataRow dr in new BD_Factura().getFactura(n).Rows)
                 {
-                    dataGridView_facturas.Rows.Add(dr["Código Factura"].ToString(), dr["Número Factura"].ToString(), dr["Fecha Factura"].ToString(), dr["Total"].ToString());
+                    dataGridView_facturas.Rows.Add(dr["Código Factura"].ToString(), dr["Número Factura"].ToString(), Convert.ToDateTime(dr["Fecha Factura"]).ToShortDateString(), dr["Total"].ToString());
                 }
-                getFacturasCliente();
                 validar();
             }
             catch { }
@@ -74,6 +73,19 @@ namespace SyviNor
             {
                 Cursor = Cursors.Default;
             }
+        }
+
+        private void G_Nota_Shown(object sender, EventArgs e)
+        {
+            try
+            {
+                // Editing: the client's invoices, once the grid is shown (its columns are made then).
+                if (!codCliente.Equals(""))
+                {
+                    getFacturasCliente();
+                }
+            }
+            catch { }
         }
 
         private void button_buscarCliente_Click(object sender, EventArgs e)
@@ -147,7 +159,7 @@ namespace SyviNor
                     }
                 }
                 dataGridView_facturas.Rows.Add(codFactura, fila.Cells["Número Factura"].Value.ToString(),
-                    fila.Cells["Fecha Factura"].Value.ToString(), fila.Cells["Total"].Value.ToString());
+                    Convert.ToDateTime(fila.Cells["Fecha Factura"].Value).ToShortDateString(), fila.Cells["Total"].Value.ToString());
             }
             catch { }
         }
