@@ -150,7 +150,7 @@ namespace SyviNor
 
         private void button_cerrar_Click(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
 
         #endregion

@@ -418,7 +418,7 @@ namespace SyviNor
 
                 new S_Excepcion("I", "Guía de despacho guardada con éxito.");
 
-                Dispose();
+                Close();
             }
             catch
             {
@@ -506,7 +506,7 @@ namespace SyviNor
 
                 new P_GuiaDespacho().Imprimir(detalleExtra, dt, dg);
 
-                Dispose();
+                Close();
             }
             catch
             {
@@ -524,7 +524,7 @@ namespace SyviNor
                 // Only the constructor that takes G_GuiaDespacho sets gd and shows this button.
                 gd.setPlantilla(new S_Convertir().DataGridView_a_DataTable(dataGridView_detalleGuia));
 
-                Dispose();
+                Close();
             }
             catch
             {
@@ -553,7 +553,7 @@ namespace SyviNor
 
         private void button_cerrar_Click(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
     }
 }
