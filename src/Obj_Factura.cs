@@ -51,43 +51,43 @@ namespace Obj_SyviNor
         public string Fecha
         {
             get { return fecha; }
-            set { fecha = fechaSql(value); }
+            set { fecha = ArgumentoSql.Fecha(value); }
         }
 
         public string FechaImpresion
         {
             get { return fechaImpresion; }
-            set { fechaImpresion = fechaSql(value); }
+            set { fechaImpresion = ArgumentoSql.Fecha(value); }
         }
 
         public string Neto
         {
             get { return neto; }
-            set { neto = montoSql(value, "El neto"); }
+            set { neto = ArgumentoSql.Monto(value, "El neto"); }
         }
 
         public string Iva
         {
             get { return iva; }
-            set { iva = montoSql(value, "El I.V.A."); }
+            set { iva = ArgumentoSql.Monto(value, "El I.V.A."); }
         }
 
         public string OtrosImpuestos
         {
             get { return otrosImpuestos; }
-            set { otrosImpuestos = montoSql(value, "El impuesto adicional"); }
+            set { otrosImpuestos = ArgumentoSql.Monto(value, "El impuesto adicional"); }
         }
 
         public string OtrosImpuestosRecuperables
         {
             get { return otrosImpuestosRecuperables; }
-            set { otrosImpuestosRecuperables = montoSql(value, "El impuesto adicional recuperable"); }
+            set { otrosImpuestosRecuperables = ArgumentoSql.Monto(value, "El impuesto adicional recuperable"); }
         }
 
         public string Total
         {
             get { return total; }
-            set { total = montoSql(value, "El total"); }
+            set { total = ArgumentoSql.Monto(value, "El total"); }
         }
 
         // Descripcion, Cantidad y PrecioUnitarioNeto llevan un ítem de otros cobros a la grilla
@@ -116,35 +116,6 @@ namespace Obj_SyviNor
                     throw new S_Excepcion("E", "El precio unitario debe ser numérico");
                 precioUnitarioNeto = value;
             }
-        }
-
-        #endregion
-
-        #region Argumentos T-SQL
-
-        /// <summary>
-        /// Fecha entre comillas; "null" queda igual.
-        /// </summary>
-        private static string fechaSql(string valor)
-        {
-            if (valor == null || valor.Equals("null"))
-                return "null";
-            return "'" + valor.Replace("'", "''") + "'";
-        }
-
-        /// <summary>
-        /// Monto con punto decimal; vacío es 0 y "null" queda igual.
-        /// </summary>
-        private static string montoSql(string valor, string nombre)
-        {
-            decimal monto;
-            if (valor == null || valor.Trim().Equals(""))
-                return "0";
-            if (valor.Equals("null"))
-                return valor;
-            if (!decimal.TryParse(valor, NumberStyles.Number, CultureInfo.CurrentCulture, out monto))
-                throw new S_Excepcion("E", nombre + " debe ser numérico");
-            return monto.ToString(CultureInfo.InvariantCulture);
         }
 
         #endregion
