@@ -97,6 +97,7 @@ static class Conv
                     {
                         if (from == SqlKind.DateTime) return (long)(ParseIso(v) - new DateTime(1900, 1, 1)).TotalDays;
                         var t = s.Trim();
+                        if (t.Length == 0) return 0L; // SQL Server converts '' to 0 for int
                         if (!long.TryParse(t, NumberStyles.AllowLeadingSign, Inv, out r))
                             throw Err.E(245, $"Conversion failed when converting the {SqlName(from)} value '{s}' to data type {SqlName(to.K)}.");
                     }
@@ -116,6 +117,7 @@ static class Conv
                         var t = s.Trim();
                         if (to.K == SqlKind.Float)
                         {
+                            if (t.Length == 0) return 0.0; // and to 0 for float
                             if (!double.TryParse(t, NumberStyles.Float, Inv, out f)) throw Err.E(8114, $"Error converting data type {SqlName(from)} to float.");
                             return f;
                         }
