@@ -6,6 +6,7 @@ need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v xvfb-run >/dev/null || need="$need xvfb"
 command -v xdg-open >/dev/null || need="$need xdg-utils"
+command -v pdftotext >/dev/null || need="$need poppler-utils"
 if [ -n "$need" ]; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
 fi
