@@ -938,19 +938,13 @@ CREATE PROCEDURE dbo.setProductoTerminado
     @contexto varchar(20)
 AS
 BEGIN
-    DECLARE @antes varchar(500), @despues varchar(500), @k int
+    DECLARE @antes varchar(500), @despues varchar(500)
     SET @precio_lista = LTRIM(RTRIM(@precio_lista))
-    SET @k = CASE WHEN @precio_lista LIKE '%,_' THEN 1 WHEN @precio_lista LIKE '%,__' THEN 2
-                  WHEN @precio_lista LIKE '%,___' THEN 3 ELSE 0 END
-    IF @k > 0
-        SET @precio_lista = LEFT(@precio_lista, LEN(@precio_lista) - @k - 1) + '.' + RIGHT(@precio_lista, @k)
+    SET @precio_lista = REPLACE(@precio_lista, ',', '.')
     SET @impuesto = LTRIM(RTRIM(@impuesto))
     IF @impuesto = ''
         SET @impuesto = NULL
-    SET @k = CASE WHEN @impuesto LIKE '%,_' THEN 1 WHEN @impuesto LIKE '%,__' THEN 2
-                  WHEN @impuesto LIKE '%,___' THEN 3 ELSE 0 END
-    IF @k > 0
-        SET @impuesto = LEFT(@impuesto, LEN(@impuesto) - @k - 1) + '.' + RIGHT(@impuesto, @k)
+    SET @impuesto = REPLACE(@impuesto, ',', '.')
 
     SELECT @antes = 'Producto ' + CONVERT(varchar(12), cod_producto) + ': ' + descripcion + ', precio '
         + CONVERT(varchar(20), precio_lista) + ', impuesto ' + CONVERT(varchar(20), impuesto) + ', vigente ' + CONVERT(varchar(1), vigente)
@@ -982,33 +976,21 @@ CREATE PROCEDURE dbo.setProductoFormato
     @peso_volumetrico varchar(30), @precio_lista varchar(30), @peso_bruto varchar(30), @vigente bit, @contexto varchar(20)
 AS
 BEGIN
-    DECLARE @antes varchar(500), @despues varchar(500), @k int
+    DECLARE @antes varchar(500), @despues varchar(500)
     SET @tamano = LTRIM(RTRIM(@tamano))
     IF @tamano = ''
         SET @tamano = NULL
-    SET @k = CASE WHEN @tamano LIKE '%,_' THEN 1 WHEN @tamano LIKE '%,__' THEN 2
-                  WHEN @tamano LIKE '%,___' THEN 3 ELSE 0 END
-    IF @k > 0
-        SET @tamano = LEFT(@tamano, LEN(@tamano) - @k - 1) + '.' + RIGHT(@tamano, @k)
+    SET @tamano = REPLACE(@tamano, ',', '.')
     SET @peso_volumetrico = LTRIM(RTRIM(@peso_volumetrico))
     IF @peso_volumetrico = ''
         SET @peso_volumetrico = NULL
-    SET @k = CASE WHEN @peso_volumetrico LIKE '%,_' THEN 1 WHEN @peso_volumetrico LIKE '%,__' THEN 2
-                  WHEN @peso_volumetrico LIKE '%,___' THEN 3 ELSE 0 END
-    IF @k > 0
-        SET @peso_volumetrico = LEFT(@peso_volumetrico, LEN(@peso_volumetrico) - @k - 1) + '.' + RIGHT(@peso_volumetrico, @k)
+    SET @peso_volumetrico = REPLACE(@peso_volumetrico, ',', '.')
     SET @precio_lista = LTRIM(RTRIM(@precio_lista))
-    SET @k = CASE WHEN @precio_lista LIKE '%,_' THEN 1 WHEN @precio_lista LIKE '%,__' THEN 2
-                  WHEN @precio_lista LIKE '%,___' THEN 3 ELSE 0 END
-    IF @k > 0
-        SET @precio_lista = LEFT(@precio_lista, LEN(@precio_lista) - @k - 1) + '.' + RIGHT(@precio_lista, @k)
+    SET @precio_lista = REPLACE(@precio_lista, ',', '.')
     SET @peso_bruto = LTRIM(RTRIM(@peso_bruto))
     IF @peso_bruto = ''
         SET @peso_bruto = NULL
-    SET @k = CASE WHEN @peso_bruto LIKE '%,_' THEN 1 WHEN @peso_bruto LIKE '%,__' THEN 2
-                  WHEN @peso_bruto LIKE '%,___' THEN 3 ELSE 0 END
-    IF @k > 0
-        SET @peso_bruto = LEFT(@peso_bruto, LEN(@peso_bruto) - @k - 1) + '.' + RIGHT(@peso_bruto, @k)
+    SET @peso_bruto = REPLACE(@peso_bruto, ',', '.')
 
     SELECT @antes = 'Formato ' + CONVERT(varchar(12), cod_formato) + ' del producto ' + CONVERT(varchar(12), cod_producto)
         + ': ' + formato + ', precio ' + CONVERT(varchar(20), precio_lista) + ', vigente ' + CONVERT(varchar(1), vigente)
