@@ -184,7 +184,7 @@ namespace SyviNor
             return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Cliente], [Razón Social], Giro, [Nombre Fantasía], Rut, [Dirección Facturación], [Comuna Facturación], " +
                 "[Ciudad Facturación],  Teléfono, Email, [Factor Precio], Vigente, [Código Contacto], [Nombre Contacto], [Comuna Contacto], " +
                 "[Dirección Contacto], [Email Contacto],  [Fax Contacto], [Teléfono1 Contacto], [Teléfono2 Contacto], [Contacto Vigente] from dbo.getClienteContacto " +
-                "where [Código Cliente]=[Código Cliente] " + filtroValor + sql_aux);
+                "where [Código Cliente]=[Código Cliente] " + filtroValor + sql_aux + filtroAdicional);
         }
 
         #endregion

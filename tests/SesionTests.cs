@@ -176,6 +176,10 @@ namespace Tests
             // Advanced search on clients, then a double click opens the detail of client, product and format.
             consulta.SelectedItem = "Clientes";
             Entorno.Control<ComboBox>(v, "comboBox_buscar1").SelectedItem = "Razón Social";
+            Entorno.Control<ComboBox>(v, "comboBox_operador1").SelectedItem = "Igual a";
+            Entorno.Control<TextBox>(v, "textBox_buscar1").Text = "no existe";
+            Entorno.Control<Button>(v, "button_buscarAvanzado").PerformClick();
+            Assert.Equal(0, avanzados.RowCount);
             Entorno.Control<ComboBox>(v, "comboBox_operador1").SelectedItem = "Contiene";
             Entorno.Control<TextBox>(v, "textBox_buscar1").Text = "Ejemplo";
             Entorno.Control<Button>(v, "button_buscarAvanzado").PerformClick();
