@@ -10,7 +10,7 @@ namespace Util
 {
     /// <summary>
     /// Exporta una grilla o una tabla a un archivo .csv en Documentos\temp y lo abre con el programa
-    /// del escritorio para .csv.
+    /// del escritorio para .csv; si no se puede abrir, dice dónde quedó.
     /// </summary>
     public class S_Import_Export_CSV
     {
@@ -102,7 +102,16 @@ namespace Util
             File.WriteAllText(archivo, texto.ToString(), Encoding.UTF8);
             UltimoArchivo = archivo;
             if (Abrir)
-                Process.Start(archivo);
+            {
+                try
+                {
+                    Process.Start(archivo);
+                }
+                catch
+                {
+                    new S_Excepcion("I", "El archivo CSV fue guardado en:\n" + archivo);
+                }
+            }
         }
 
         #endregion

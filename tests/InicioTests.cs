@@ -99,5 +99,19 @@ namespace Tests
                 Assert.Contains(";", lineas[1]);
             }
         }
+
+        /// <summary>Where the desktop has no program for .csv (Mono without xdg-open, as here).</summary>
+        [Fact]
+        public void Exportar_CSV_que_no_se_puede_abrir_dice_donde_quedo()
+        {
+            var tabla = new System.Data.DataTable();
+            tabla.Columns.Add("Mes");
+            tabla.Rows.Add("Enero");
+            S_Import_Export_CSV.Abrir = true;
+            try { new S_Import_Export_CSV().ExportarCSV(tabla, ";", "\""); }
+            finally { S_Import_Export_CSV.Abrir = false; }
+            Assert.Equal(2, File.ReadAllLines(S_Import_Export_CSV.UltimoArchivo).Length);
+            Assert.Equal("El archivo CSV fue guardado en:\n" + S_Import_Export_CSV.UltimoArchivo, Entorno.UltimoMensaje());
+        }
     }
 }
