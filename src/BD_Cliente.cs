@@ -51,6 +51,7 @@ namespace SyviNor
                 string sql = "";
                 con = S_ConexionBD.getConexion();
                 con.Open();
+                SqlCommand comando = new SqlCommand("", con);
                 sql = "exec dbo.setCliente ";
                 if (opcion == S_Opcion.Insertar)
                 {
@@ -58,20 +59,26 @@ namespace SyviNor
                 }
                 else
                 {
-                    sql += cli.CodCliente;
+                    sql += "@codCliente";
+                    comando.Parameters.AddWithValue("@codCliente", cli.CodCliente);
                 }
-                sql += ",'" + cli.RazonSocial + "'," +
-                    "'" + cli.Giro + "'," +
-                    "'" + cli.NombreFantasia + "'," +
-                    cli.Rut + ",'" + cli.Dv + "'," +
-                    "'" + cli.DireccionFacturacion + "'," +
-                    "'" + cli.ComunaFacturacion + "'," +
-                    "'" + cli.CiudadFacturacion + "'," +
-                    "'" + cli.Telefono + "'," +
-                    "'" + cli.Email + "'," +
-                    cli.FactorPrecio + "," + cli.Vigente +
-                    ",'" + opcion.ToString() + "'";
-                new SqlCommand(sql, con).ExecuteNonQuery();
+                sql += ",@razonSocial,@giro,@nombreFantasia,@rut,@dv,@direccionFacturacion,@comunaFacturacion," +
+                    "@ciudadFacturacion,@telefono,@email,@factorPrecio,@vigente,@contexto";
+                comando.Parameters.AddWithValue("@razonSocial", cli.RazonSocial);
+                comando.Parameters.AddWithValue("@giro", (object)cli.Giro ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@nombreFantasia", (object)cli.NombreFantasia ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@rut", (object)cli.Rut ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@dv", (object)cli.Dv ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@direccionFacturacion", (object)cli.DireccionFacturacion ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@comunaFacturacion", (object)cli.ComunaFacturacion ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@ciudadFacturacion", (object)cli.CiudadFacturacion ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@telefono", (object)cli.Telefono ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@email", (object)cli.Email ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@factorPrecio", (object)cli.FactorPrecio ?? DBNull.Value);
+                comando.Parameters.AddWithValue("@vigente", cli.Vigente);
+                comando.Parameters.AddWithValue("@contexto", opcion.ToString());
+                comando.CommandText = sql;
+                comando.ExecuteNonQuery();
             }
             catch (SqlException er)
             {

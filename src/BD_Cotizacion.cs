@@ -24,6 +24,9 @@ namespace SyviNor
             {
                 conexion = S_ConexionBD.getConexion();
                 conexion.Open();
+                // The header and its lines are saved together: closing the connection without
+                // Commit rolls both back.
+                SqlTransaction transaccion = conexion.BeginTransaction();
                 string consulta = "";
 
                 if (contexto == S_Opcion.Insertar)
@@ -44,13 +47,13 @@ namespace SyviNor
 
                 if (contexto == S_Opcion.Insertar)
                 {
-                    SqlDataReader res = new SqlCommand(consulta, conexion).ExecuteReader();
+                    SqlDataReader res = new SqlCommand(consulta, conexion, transaccion).ExecuteReader();
                     while (res.Read()) { cot.CodCotizacion = res[0].ToString(); }
                     consulta = "";
-                    conexion.Close(); conexion.Open();
+                    res.Close();
                 }
 
-                SqlCommand comando = new SqlCommand("", conexion);
+                SqlCommand comando = new SqlCommand("", conexion, transaccion);
                 if (contexto != S_Opcion.Insertar)
                 {
                     comando.Parameters.AddWithValue("@codCotizacion", (object)cot.CodCotizacion ?? System.DBNull.Value);
@@ -75,7 +78,12 @@ namespace SyviNor
                 }
 
                 comando.CommandText = consulta;
-                comando.ExecuteNonQuery();
+                // A new quotation without lines has nothing left to send.
+                if (!consulta.Equals(""))
+                {
+                    comando.ExecuteNonQuery();
+                }
+                transaccion.Commit();
                 codCot = cot.CodCotizacion;
             }
             catch (SqlException es)

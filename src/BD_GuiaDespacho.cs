@@ -97,7 +97,11 @@ namespace SyviNor
                     sql = sql + "exec dbo.setDetalleGuia " + g.CodGuia + "," + row["DGVCodFormato"] + "," + row["DGVCantidad"].ToString().Replace(",",".")
                         + ",'" + sqlTexto(row["DGVDescripcion"]) + "'," + row["DGVPrecioUnitario"].ToString().Replace(",",".") + "," + row["DGVPrecioLista"].ToString().Replace(",",".") + ";";
                 }                
-                new SqlCommand(sql, conn).ExecuteNonQuery();
+                // A new guide without lines has nothing left to send.
+                if (!sql.Equals(""))
+                {
+                    new SqlCommand(sql, conn).ExecuteNonQuery();
+                }
                 
 
             }
@@ -362,7 +366,11 @@ namespace SyviNor
                     sql = sql + "exec dbo.setDevolucion " + codGuia + "," + row["DGVCodGuia"] + "," + row["DGVNumeroGuia"]
                         + ",'" + sqlTexto(row["DGVFechaDevolucion"]) + "','" + sqlTexto(row["DGVMotivo"]) +"';";
                 }                
-                new SqlCommand(sql, conn).ExecuteNonQuery();
+                // A new guide without lines has nothing left to send.
+                if (!sql.Equals(""))
+                {
+                    new SqlCommand(sql, conn).ExecuteNonQuery();
+                }
             }catch{
                 throw new S_Excepcion("E", "Error al guardar la devolución");
             }finally{

@@ -18,6 +18,9 @@ namespace SyviNor
             {
                 conexionBD = S_ConexionBD.getConexion();
                 conexionBD.Open();
+                // The header, its lines and its invoices are saved together: closing the connection
+                // without Commit rolls all of them back.
+                SqlTransaction transaccion = conexionBD.BeginTransaction();
                 String query = "";
                 SqlCommand comando = new SqlCommand();
                 if(contexto==S_Opcion.Insertar){
@@ -49,6 +52,7 @@ namespace SyviNor
                 {
                     comando.CommandText = query;
                     comando.Connection = conexionBD;
+                    comando.Transaction = transaccion;
                     sqlReader = comando.ExecuteReader();
                     while(sqlReader.Read()){
                         n.CodNota = sqlReader[0].ToString();
@@ -56,8 +60,7 @@ namespace SyviNor
                     codNota = n.CodNota;
                     query = "";
                     comando = new SqlCommand();
-                    conexionBD.Close();
-                    conexionBD.Open();
+                    sqlReader.Close();
                 }
                 else
                 {
@@ -85,7 +88,13 @@ namespace SyviNor
 
                 comando.CommandText = query;
                 comando.Connection = conexionBD;
-                comando.ExecuteNonQuery();
+                comando.Transaction = transaccion;
+                // A new note without lines or invoices has nothing left to send.
+                if (!query.Equals(""))
+                {
+                    comando.ExecuteNonQuery();
+                }
+                transaccion.Commit();
             }
             catch (SqlException ex)
             {

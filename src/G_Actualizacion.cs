@@ -117,7 +117,7 @@ namespace SyviNor
                     }
                     else
                     {
-                        setMensaje("Se ha detectado una actualización a la versión " + e.MinimumRequiredVersion.ToString()+".\nAhora se aplicará la actualización y se reiniciará la aplicación.");
+                        setMensaje("Se ha detectado una actualización a la versión " + e.AvailableVersion.ToString()+".\nAhora se aplicará la actualización y se reiniciará la aplicación.");
                         this.BeginUpdate();
                     }
                 }

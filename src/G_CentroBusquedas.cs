@@ -199,8 +199,6 @@ namespace SyviNor
                     this.dataGridView_resultadosAvanzados.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
                 }
 
-                textBox_buscarRapido.Text = textBox_buscarRapido.Text.Replace("'", "''");
-
                 //Aqui se aplican todos los filtros
                 if (comboBox_consulta.Text.Equals("Guías de Despacho"))
                 {
@@ -350,6 +348,8 @@ namespace SyviNor
         {
             String filtro = "";
             String comparador = "";
+            // The boxes get the quotes doubled for the filter and are given back what was typed.
+            String[] textos = { textBox_buscar1.Text, textBox_buscar2.Text, textBox_buscar3.Text };
 
             this.textBox_buscar1.Text = textBox_buscar1.Text.Replace("'", "''").Trim();
             this.textBox_buscar2.Text = textBox_buscar2.Text.Replace("'", "''").Trim();
@@ -475,6 +475,9 @@ namespace SyviNor
                     + " 23:59:59'";
             }
 
+            textBox_buscar1.Text = textos[0];
+            textBox_buscar2.Text = textos[1];
+            textBox_buscar3.Text = textos[2];
             return filtro;
         }
 

@@ -324,8 +324,9 @@ namespace SyviNor
             dataGridView_detalleGuia.Columns["Impuesto"].Visible = false;
             dataGridView_detalleGuia.Columns["Valor Impuesto"].Visible = false;
             // Leaving the grid repeats the hiding done in getDatos and the FillAllCells call done
-            // on Shown.
+            // on Shown, and Escape closes the form again.
             new S_Convertir().FillAllCells(dataGridView_detalleGuia, true);
+            CancelButton = button_cerrar;
         }
 
         private void dataGridView_detalleGuia_KeyPress(object sender, KeyPressEventArgs e)

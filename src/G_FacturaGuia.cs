@@ -1313,13 +1313,14 @@ namespace SyviNor
 
         private void button_agregarGuia_Click(object sender, EventArgs e)
         {
+            int filas = dataGridView_detalleFactura.Rows.Count;
             try{
                 if(dataGridView_detalleFactura.Rows.Count == 0){
                     codCliente = "";
                     textBox_cliente.Clear();
                 }
                 // The row is added before the client check and before validar, so any throw
-                // reaches the catch, which drops the last row.
+                // reaches the catch, which drops the rows added here: the guide and its returns.
                 DataGridViewRow dgr = new DataGridViewRow();
                 DataGridViewCell dgc = new DataGridViewTextBoxCell();
                 dgc.Value = dataGridView_guiasDespacho.SelectedCells[0].OwningRow.Cells["Código Guía"].Value.ToString();
@@ -1358,9 +1359,11 @@ namespace SyviNor
                 validar();
             }
             catch {
-                if (dataGridView_detalleFactura.Rows.Count > 0) {
+                while (dataGridView_detalleFactura.Rows.Count > filas) {
                     dataGridView_detalleFactura.Rows.RemoveAt(dataGridView_detalleFactura.Rows.Count - 1);
                 }
+                // The first validar may have already counted the guide in the totals.
+                try { validar(); } catch { }
             }
         }
 
@@ -1433,6 +1436,7 @@ namespace SyviNor
         //del formulario G_FacturaAgregaCobro
         internal void setDetalle(Obj_SyviNor.Obj_Factura f)
         {
+            int filas = dataGridView_detalleFactura.Rows.Count;
             try{
                 DataGridViewRow dgr = new DataGridViewRow();
                 DataGridViewCell dgc = new DataGridViewTextBoxCell();
@@ -1455,6 +1459,10 @@ namespace SyviNor
                 dataGridView_detalleFactura.Rows.Add(dgr);
                 validar();
             }catch{
+                // A charge that validar rejects (a 31st item) is taken out again.
+                if (dataGridView_detalleFactura.Rows.Count > filas) {
+                    dataGridView_detalleFactura.Rows.RemoveAt(filas);
+                }
             }
         }
 

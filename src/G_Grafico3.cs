@@ -863,14 +863,14 @@ namespace SyviNor
 				foreach (Series s in chart_grafico.Series)
 				{
 					// First pass builds the layout. Each series gets one X column and one column
-					// per Y value; a Range series has two, so its columns end in Y1 and Y2. One
-					// row is added per point of every series.
+					// per Y value; a Range series has two, so its columns end in Y1 and Y2. Rows
+					// are added up to the point count of the longest series.
 					dt.Columns.Add(s.LegendText.Replace('\n', ' ') + " Valor X");
 					for (int i = 0; i < s.YValuesPerPoint; i++)
 					{
 						dt.Columns.Add(s.LegendText.Replace('\n', ' ') + " Valor Y" + (i + 1).ToString());
 					}
-					foreach (DataPoint dp in s.Points)
+					while (dt.Rows.Count < s.Points.Count)
 					{
 						dr = dt.NewRow();
 						dt.Rows.Add(dr);
@@ -882,8 +882,8 @@ namespace SyviNor
 				{
 					int j = 0;
 					// Second pass fills each series from row 0 in its own columns. With two series
-					// of 12 and 17 points the table has 29 rows: rows 0–11 hold the first, rows
-					// 0–16 the second, and rows 17–28 stay empty.
+					// of 12 and 17 points the table has 17 rows: rows 0–11 hold the first and rows
+					// 0–16 the second.
 					foreach (DataPoint dp in s.Points)
 					{
 						// A non-empty axis label is exported in place of the numeric X value.
@@ -937,7 +937,10 @@ namespace SyviNor
 					this.chart_grafico.SaveImage(guardar.FileName, ChartImageFormat.Png);
 				}
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				new Util.S_Excepcion("E", "No se pudo guardar la imagen del gráfico.\n" + ex.Message);
+			}
 			finally
 			{
 				this.Cursor = Cursors.Default;

@@ -62,6 +62,9 @@ namespace SyviNor
             textBox_pesoBruto.Clear();
             textBox_precioLista.Clear();
             checkBox_vigenteFormato.Checked = true;
+            // With the fields cleared only a new format can be saved, until a format row is clicked.
+            button_nuevoPformato.Enabled = true;
+            button_modificarPformato.Enabled = false;
             // Calls the tab handler directly to reload the format grid for the product still
             // selected. It only reloads while the format tab is showing, which is the only time
             // the format buttons can be used.

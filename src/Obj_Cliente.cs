@@ -5,9 +5,7 @@ using Util;
 namespace Obj_SyviNor
 {
     /// <summary>
-    /// Cliente. BD_Cliente.setCliente arma el exec sin escapar nada: el rut y el factor de precio van
-    /// sin comillas (lo no asignado va como null) y los textos entre comillas, por eso aquí se
-    /// duplican sus comillas simples.
+    /// Cliente. BD_Cliente.setCliente pasa cada dato como parámetro; lo no asignado va como null.
     /// </summary>
     public class Obj_Cliente
     {
@@ -15,14 +13,14 @@ namespace Obj_SyviNor
         private string razonSocial;
         private string giro;
         private string nombreFantasia;
-        private string rut = "null";
+        private string rut;
         private string dv;
         private string direccionFacturacion;
         private string comunaFacturacion;
         private string ciudadFacturacion;
         private string telefono;
         private string email;
-        private string factorPrecio = "null";
+        private string factorPrecio;
 
         #region Propiedades
 
@@ -46,7 +44,7 @@ namespace Obj_SyviNor
             {
                 if (value == null || value.Trim().Equals(""))
                     throw new S_Excepcion("E", "La razón social no debe estar vacía");
-                razonSocial = texto(value);
+                razonSocial = value;
             }
         }
 
@@ -71,7 +69,7 @@ namespace Obj_SyviNor
             {
                 if (value == null || value.Trim().Equals(""))
                     throw new S_Excepcion("E", "El dígito verificador no debe estar vacío");
-                dv = texto(value);
+                dv = value;
             }
         }
 
@@ -92,50 +90,45 @@ namespace Obj_SyviNor
         public string Giro
         {
             get { return giro; }
-            set { giro = texto(value); }
+            set { giro = value; }
         }
 
         public string NombreFantasia
         {
             get { return nombreFantasia; }
-            set { nombreFantasia = texto(value); }
+            set { nombreFantasia = value; }
         }
 
         public string DireccionFacturacion
         {
             get { return direccionFacturacion; }
-            set { direccionFacturacion = texto(value); }
+            set { direccionFacturacion = value; }
         }
 
         public string ComunaFacturacion
         {
             get { return comunaFacturacion; }
-            set { comunaFacturacion = texto(value); }
+            set { comunaFacturacion = value; }
         }
 
         public string CiudadFacturacion
         {
             get { return ciudadFacturacion; }
-            set { ciudadFacturacion = texto(value); }
+            set { ciudadFacturacion = value; }
         }
 
         public string Telefono
         {
             get { return telefono; }
-            set { telefono = texto(value); }
+            set { telefono = value; }
         }
 
         public string Email
         {
             get { return email; }
-            set { email = texto(value); }
+            set { email = value; }
         }
 
         #endregion
-
-        private static string texto(string valor)
-        {
-            return valor == null ? null : valor.Replace("'", "''");
-        }
     }
 }

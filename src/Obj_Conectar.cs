@@ -54,7 +54,7 @@ namespace SyviNor
                 }                
                 if (SyviNor.Properties.Settings.Default.Internet)
                 {
-                    server = value.Replace("'", "''") + ",1433\\SQLEXPRESS";
+                    server = value.Replace("'", "''") + "\\SQLEXPRESS,1433";
                 }
                 else
                 {

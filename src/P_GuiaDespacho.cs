@@ -188,7 +188,8 @@ namespace SyviNor
             int total0=0;
             int lineasPagina= 0;
             decimal pesoBruto = 0;
-            while (lineasPagina<50 && i<cantidad_registros)
+            // 45 lines a page leave room for the footer (totals, driver, plates) on the 1100-unit sheet.
+            while (lineasPagina<45 && i<cantidad_registros)
             {
                 e.Graphics.DrawString(detalle.Rows[i]["Cantidad"].ToString(), fuenteChica, pincel_de_tinta, columnaCantidad, PosicionY);
                 e.Graphics.DrawString(detalle.Rows[i]["Tamaño"].ToString()+" "+detalle.Rows[i]["Unidad Medida"].ToString(), fuenteChica, pincel_de_tinta, columnaUnidad, PosicionY);
@@ -255,7 +256,7 @@ namespace SyviNor
 
             PosicionY += altoLetra;
 
-            if (nro_hoja < (cantidad_registros / 50F))
+            if (nro_hoja < (cantidad_registros / 45F))
             {
                 e.HasMorePages = true;
                 nro_hoja++;

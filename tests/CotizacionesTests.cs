@@ -107,6 +107,23 @@ namespace Tests
         }
 
         [Fact]
+        public void J19_Cotizacion_QueNoSeGuardaNoQuedaAMedias()
+        {
+            var c = new Obj_Cotizacion { Cliente = "Prospecto a Medias", Fecha = DateTime.Today.ToShortDateString(),
+                Neto = "1000", Iva = "190", OtrosImpuestos = "0", Total = "1190", Vigente = true };
+            var d = new DataTable();
+            foreach (string col in new[] { "DGVCodProducto", "DGVCantidad", "DGVDescripcion", "DGVPrecioUnitario" }) d.Columns.Add(col);
+            d.Rows.Add("1", "dos", "Harina", "1000");
+            Func<int> cotizaciones = () => new BD_Cotizacion().getCotizacion("Prospecto a Medias", "Cliente", false, null).Rows.Count;
+            Assert.Throws<Util.S_Excepcion>(() => new BD_Cotizacion().setCotizacion(c, d, S_Opcion.Insertar));
+            Assert.Equal(0, cotizaciones());
+            // Without lines only the header is saved, without an error.
+            d.Rows.Clear();
+            Assert.Matches(@"^\d+$", new BD_Cotizacion().setCotizacion(c, d, S_Opcion.Insertar));
+            Assert.Equal(1, cotizaciones());
+        }
+
+        [Fact]
         public void J20_ModificarCotizacion()
         {
             string cod = Nueva("1", "1000");

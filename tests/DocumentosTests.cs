@@ -123,13 +123,16 @@ namespace Tests
             return new BD_Factura().setFactura(f, new Obj_Cliente { CodCliente = "1" }, d, S_Opcion.Insertar);
         }
 
-        /// <summary>A credit note of client 1 for the invoice, with one line of 1000.</summary>
-        private static string Nota(string factura)
+        /// <summary>A credit note of client 1 for the invoice, with one line of 1000 (none without an invoice).</summary>
+        private static string Nota(string factura, string cantidad = "1")
         {
             DataTable d = Tabla("DGVDetalle", "DGVCantidad", "DGVPrecioUnitario");
-            d.Rows.Add("Descuento", "1", "1000");
             DataTable f = Tabla("DGVCodFactura");
-            f.Rows.Add(factura);
+            if (factura != null)
+            {
+                d.Rows.Add("Descuento", cantidad, "1000");
+                f.Rows.Add(factura);
+            }
             var n = new Obj_Nota { Neto = "1000", Iva = "190", OtrosImpuestos = "0", OtrosImpuestosRecuperables = "0",
                 Total = "1190", Fecha = DateTime.Today.ToShortDateString(), Observacion = "", DebitoCredito = "Crédito", Vigente = true };
             return new BD_Nota().setNota(n, new Obj_Cliente { CodCliente = "1" }, d, f, S_Opcion.Insertar);
@@ -204,6 +207,13 @@ namespace Tests
         public void J22_FacturaPorGuia_ClientesDistintosGuiaRepetidaYMasDe30Items()
         {
             string a = Guia("1", 1000), b = Guia("1", 1000), otra = Guia(Cliente2(), 1000);
+            string conDevoluciones = Guia("1", 5000), numeroConDevoluciones = numero.ToString();
+            for (int i = 0; i < 2; i++)
+            {
+                DataTable dev = Tabla("DGVCodGuia", "DGVNumeroGuia", "DGVFechaDevolucion", "DGVMotivo");
+                dev.Rows.Add(conDevoluciones, numeroConDevoluciones, DateTime.Today.ToShortDateString(), "Rechazo");
+                new BD_GuiaDespacho().setDevolucion(Guia("1", 1000, "Devolución"), dev);
+            }
             var v = new G_FacturaGuia(S_Opcion.Insertar);
             v.Show();
             Click(v, "button_filtrarGuia");
@@ -216,11 +226,27 @@ namespace Tests
             agregar(otra);
             Assert.Equal("No puede agregar guías de clientes distintos.", U());
             Assert.Equal(1, detalle.Rows.Count);
-            // Extra charges as G_FacturaAgregaCobro adds them, up to 30 lines.
-            for (int i = 0; i < 29; i++)
-                v.setDetalle(new Obj_Factura { Descripcion = "Cobro", Cantidad = "1", PrecioUnitarioNeto = "10" });
+            // Extra charges as G_FacturaAgregaCobro adds them. At 28 lines a guide with two pending
+            // returns makes 31: the guide and both returns are taken out, and so are their totals.
+            Action cobro = () => v.setDetalle(new Obj_Factura { Descripcion = "Cobro", Cantidad = "1", PrecioUnitarioNeto = "10" });
+            for (int i = 0; i < 27; i++)
+                cobro();
+            agregar(conDevoluciones);
+            Assert.Equal("No puede agregar más de 30 ítems a una factura", U());
+            Assert.Equal(28, detalle.Rows.Count);
+            Assert.Equal("1270", C<TextBox>(v, "textBox_neto").Text);
+            cobro();
+            cobro();
             agregar(b);
             Assert.Equal("No puede agregar más de 30 ítems a una factura", U());
+            Assert.Equal(30, detalle.Rows.Count);
+            cobro();
+            Assert.Equal("No puede agregar más de 30 ítems a una factura", U());
+            Assert.Equal(30, detalle.Rows.Count);
+            // Agregar with no guide listed adds nothing and takes nothing out.
+            Escribir(v, "textBox_filtroValorGuia", "no existe");
+            Click(v, "button_filtrarGuia");
+            Click(v, "button_agregarGuia");
             Assert.Equal(30, detalle.Rows.Count);
         }
 
@@ -390,6 +416,19 @@ namespace Tests
             Escribir(v, "textBox_detalle", "Ítem", "textBox_cantidad", "1", "textBox_precioUnitario", "diez");
             Click(v, "button_agregarDetalle");
             Assert.Equal("La cantidad y el precio unitario deben ser números.", U());
+        }
+
+        [Fact]
+        public void J28_Nota_QueNoSeGuardaNoQuedaAMedias()
+        {
+            Func<int> notas = () => new BD_Nota().getNota("", "Cualquiera", false, null).Rows.Count;
+            int antes = notas();
+            Assert.Throws<Util.S_Excepcion>(() => Nota(Factura(null, "5004"), "uno"));
+            Assert.Equal("No se puede guardar la nota", U());
+            Assert.Equal(antes, notas());
+            // A note with no lines and no invoices is only its header, saved without an error.
+            Assert.Matches(@"^\d+$", Nota(null));
+            Assert.Equal(antes + 1, notas());
         }
 
         [Fact]

@@ -251,7 +251,7 @@ namespace Tests
             var clientes = Entorno.Control<DataGridView>(v, "dataGridView_clientes");
             var contactos = Entorno.Control<DataGridView>(v, "dataGridView_contactos");
 
-            escribir("textBox_razonSocial", "Panadería Sur Limitada");
+            escribir("textBox_razonSocial", "Panadería O'Higgins Limitada");
             escribir("textBox_rut", "77.888.999");
             escribir("textBox_dv", "K");
             escribir("comboBox_comuna", "Temuco");
@@ -262,6 +262,7 @@ namespace Tests
             clic("button_modificar");
             DataRow c = new BD_Cliente().getClientes("77888999-K", "Rut", false).Rows.Cast<DataRow>().Single();
             Assert.Equal("Panadería", c["Giro"]);
+            Assert.Equal("Panadería O'Higgins Limitada", c["Razón Social"]);
 
             Elegir(clientes, 0);
             escribir("textBox_nombreContacto", "Ana Soto");
@@ -312,6 +313,14 @@ namespace Tests
             Assert.Equal("Producto formato creado con éxito", Entorno.UltimoMensaje());
             var formatos = Entorno.Control<DataGridView>(v, "dataGridView_productoFormato");
             Assert.Equal("Bolsa 12 unidades", formatos.Rows[0].Cells["Formato"].Value);
+
+            // After a modify the cleared fields can only go to a new format, not over the selected one.
+            Elegir(formatos, 0);
+            Evento(formatos, "OnClick");
+            escribir("textBox_precioLista", "6500");
+            clic("button_modificarPformato");
+            Assert.Equal("Producto formato guardado con éxito", Entorno.UltimoMensaje());
+            Assert.False(Entorno.Control<Button>(v, "button_modificarPformato").Enabled);
         }
     }
 }

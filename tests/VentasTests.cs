@@ -326,6 +326,10 @@ namespace Tests
             new P_GuiaDespacho().Preliminar(extra, datos, detalle, principal);
             Assert.Equal(2, PaginasPreliminar());
             Assert.Equal(2, Paginas(Impreso(() => new P_GuiaDespacho().Imprimir(extra, datos, detalle))));
+            // 50 lines take two pages, so the footer (driver, plates) stays on the sheet.
+            while (detalle.Rows.Count > 50) detalle.Rows.RemoveAt(0);
+            new P_GuiaDespacho().Preliminar(extra, datos, detalle, principal);
+            Assert.Equal(2, PaginasPreliminar());
 
             DataTable devolucion = new DataTable();
             foreach (string c in new[] { "Razón Social Cliente", "Rut Cliente", "Dirección Despacho", "Comuna Despacho" }) devolucion.Columns.Add(c);

@@ -119,7 +119,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
 		internal DataPointCollection(Series series) { this.series = series; }
 
-		internal int Count { get { return points.Count; } }
+		public int Count { get { return points.Count; } }
 		internal DataPoint this[int index] { get { return points[index]; } }
 
 		/// <summary>A text X becomes the point's axis label (X stays 0 and the series is drawn

@@ -1,5 +1,5 @@
 // Stand-in for SQL Server: one client connection speaking TDS 7.4 as Mono's System.Data.SqlClient uses it
-// (PRELOGIN without TLS, LOGIN7 with password change, SQL_BATCH, RPC sp_executesql).
+// (PRELOGIN without TLS, LOGIN7 with password change, SQL_BATCH, RPC sp_executesql, transaction requests).
 using System.Buffers.Binary;
 using System.Net.Sockets;
 using System.Text;
@@ -9,9 +9,11 @@ namespace SqlServerStandIn;
 sealed class TdsConnection
 {
     static int nextSpid = 51;
+    static long nextTransaction;
     readonly IEngine engine;
     readonly TdsPackets io;
     ISession session;
+    long transaction;
 
     TdsConnection(IEngine engine, Stream stream)
     {
@@ -45,12 +47,13 @@ sealed class TdsConnection
                 case 0x10: if (!Login(msg)) return; break;
                 case 0x01:
                 case 0x03:
+                case 0x0E:
                     if (session == null) return;
                     bool reset = (status & 0x08) != 0;
                     if (reset) session.Reset();
                     var w = new TdsWriter();
                     if (reset) { w.U8(0xE3); w.U16(3); w.U8(18); w.U8(0); w.U8(0); } // reset acknowledged
-                    if (type == 0x01) Batch(msg, w); else Rpc(msg, w);
+                    if (type == 0x01) Batch(msg, w); else if (type == 0x03) Rpc(msg, w); else Transaction(msg, w);
                     io.Write(0x04, w.ToArray());
                     break;
                 case 0x06: // ATTENTION: nothing is running any more; acknowledge it
@@ -172,6 +175,40 @@ sealed class TdsConnection
             Run("EXEC " + proc + " " + string.Join(", ", values.Select(p => p.Name + "=" + p.Name)), values, w, true);
         else
             new TdsSink(w, true).Finish(new SqlServerException(2812, $"Could not find stored procedure id {procId}."));
+    }
+
+    /// <summary>
+    /// Transaction manager request (SqlConnection.BeginTransaction, SqlTransaction.Commit and Rollback, and the
+    /// rollback of a connection closed with its transaction open): runs the T-SQL statement and answers with the
+    /// ENVCHANGE that gives (8) or ends (9 commit, 10 rollback) the transaction's 8-byte descriptor.
+    /// </summary>
+    void Transaction(byte[] m, TdsWriter w)
+    {
+        int request = BinaryPrimitives.ReadUInt16LittleEndian(m.AsSpan(BinaryPrimitives.ReadInt32LittleEndian(m)));
+        var (sql, envChange) = request switch
+        {
+            5 => ("BEGIN TRANSACTION", 8),
+            7 => ("COMMIT TRANSACTION", 9),
+            8 => ("ROLLBACK TRANSACTION", 10),
+            _ => (null, 0)
+        };
+        try
+        {
+            if (sql == null) throw new SqlServerException(40000, $"Petición de transacción {request} no soportada.");
+            session.Execute(sql, Array.Empty<Param>(), new TdsSink(new TdsWriter(), false));
+        }
+        catch (Exception e)
+        {
+            w.Error(e as SqlServerException ?? new SqlServerException(50000, "Error interno del servidor: " + e.Message));
+            w.Done(0xFD, 0x02, 0, 0);
+            return;
+        }
+        if (envChange == 8) transaction = Interlocked.Increment(ref nextTransaction);
+        w.U8(0xE3); int mark = w.Mark(); w.U8(envChange);
+        if (envChange == 8) { w.U8(8); w.U64((ulong)transaction); w.U8(0); }
+        else { w.U8(0); w.U8(8); w.U64((ulong)transaction); }
+        w.Patch(mark);
+        w.Done(0xFD, 0, 0, 0);
     }
 
     void Run(string sql, IReadOnlyList<Param> parameters, TdsWriter w, bool rpc)
