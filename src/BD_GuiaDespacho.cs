@@ -366,11 +366,7 @@ namespace SyviNor
                     sql = sql + "exec dbo.setDevolucion " + codGuia + "," + row["DGVCodGuia"] + "," + row["DGVNumeroGuia"]
                         + ",'" + sqlTexto(row["DGVFechaDevolucion"]) + "','" + sqlTexto(row["DGVMotivo"]) +"';";
                 }                
-                // A new guide without lines has nothing left to send.
-                if (!sql.Equals(""))
-                {
-                    new SqlCommand(sql, conn).ExecuteNonQuery();
-                }
+                new SqlCommand(sql, conn).ExecuteNonQuery();
             }catch{
                 throw new S_Excepcion("E", "Error al guardar la devolución");
             }finally{

@@ -199,8 +199,7 @@ sealed class TdsConnection
         }
         catch (Exception e)
         {
-            w.Error(e as SqlServerException ?? new SqlServerException(50000, "Error interno del servidor: " + e.Message));
-            w.Done(0xFD, 0x02, 0, 0);
+            new TdsSink(w, false).Finish(e as SqlServerException ?? new SqlServerException(50000, "Error interno del servidor: " + e.Message));
             return;
         }
         if (envChange == 8) transaction = Interlocked.Increment(ref nextTransaction);
