@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Cotizaciones (J19-J21): new quote, modify, and detail with print and void. Printouts go to
+    /// Cotizaciones: new quote, modify, and detail with print and void. Printouts go to
     /// the PDF printer.
     /// </summary>
     [Collection("Servidor")]
@@ -34,7 +34,7 @@ namespace Tests
         #region Ayudas
         private static T C<T>(Control v, string nombre) where T : Control => Entorno.Control<T>(v, nombre);
         private static void Click(Control v, string boton) => C<Button>(v, boton).PerformClick();
-        private static string U() => Entorno.UltimoMensaje();
+        private static string Mensaje() => Entorno.UltimoMensaje();
 
         private static void Escribir(Control v, params string[] pares)
         {
@@ -68,7 +68,7 @@ namespace Tests
             Click(v, "button_cargarCliente");
             Linea(v, cantidad, precio);
             Click(v, "button_guardar");
-            return Regex.Match(U(), @"Código: (\d+)").Groups[1].Value;
+            return Regex.Match(Mensaje(), @"Código: (\d+)").Groups[1].Value;
         }
 
         private static DataRow Cot(string cod, string adicional = null) =>
@@ -77,7 +77,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J19_NuevaCotizacion()
+        public void NuevaCotizacion()
         {
             string cod = Nueva("2", "1500");
             DataRow c = Cot(cod);
@@ -90,24 +90,24 @@ namespace Tests
         }
 
         [Fact]
-        public void J19_Cotizacion_Errores()
+        public void Cotizacion_Errores()
         {
             var v = new G_Cotizacion();
             v.Show();
             Click(v, "button_guardar");
-            Assert.Equal("Debe agregar al menos un producto.", U());
+            Assert.Equal("Debe agregar al menos un producto.", Mensaje());
             Linea(v, "dos", "1000");
-            Assert.Equal("Seleccione un producto e ingrese una cantidad y un precio válidos.", U());
+            Assert.Equal("Seleccione un producto e ingrese una cantidad y un precio válidos.", Mensaje());
             Linea(v, "1", "1000");
             Click(v, "button_guardar");
-            Assert.Equal("El cliente de la cotización no debe estar vacío", U());
+            Assert.Equal("El cliente de la cotización no debe estar vacío", Mensaje());
             Escribir(v, "textBox_cliente", "Prospecto", "textBox_rut", "12.345.67x");
             Click(v, "button_guardar");
-            Assert.Equal("El rut debe ser numérico, sin dígito verificador", U());
+            Assert.Equal("El rut debe ser numérico, sin dígito verificador", Mensaje());
         }
 
         [Fact]
-        public void J19_Cotizacion_QueNoSeGuardaNoQuedaAMedias()
+        public void Cotizacion_QueNoSeGuardaNoQuedaAMedias()
         {
             var c = new Obj_Cotizacion { Cliente = "Prospecto a Medias", Fecha = DateTime.Today.ToShortDateString(),
                 Neto = "1000", Iva = "190", OtrosImpuestos = "0", Total = "1190", Vigente = true };
@@ -124,7 +124,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J20_ModificarCotizacion()
+        public void ModificarCotizacion()
         {
             string cod = Nueva("1", "1000");
             var a = new G_Actualizar(null, S_TipoBusqueda.Cotización);
@@ -138,13 +138,13 @@ namespace Tests
             Linea(v, "3", "1000");
             Click(v, "button_guardar");
 
-            Assert.Equal("Cotización guardada con éxito.\nCódigo: " + cod, U());
+            Assert.Equal("Cotización guardada con éxito.\nCódigo: " + cod, Mensaje());
             Assert.Equal("4000", Cot(cod)["Neto"].ToString());
             Assert.Equal(2, Lineas(cod).Rows.Count);
         }
 
         [Fact]
-        public void J21_ImprimirDetalleYAnular()
+        public void ImprimirDetalleYAnular()
         {
             string cod = Nueva("1", "2000");
             var v = new G_DetalleCotizacion(S_Opcion.Imprimir);
@@ -169,7 +169,7 @@ namespace Tests
             var d = new G_DetalleCotizacion(new Obj_Cotizacion { CodCotizacion = cod });
             d.Show();
             Click(d, "button_anular");
-            Assert.Equal("Cotización anulada con éxito.", U());
+            Assert.Equal("Cotización anulada con éxito.", Mensaje());
             Assert.False((bool)Cot(cod)["Vigente"]);
             Assert.False(C<Button>(d, "button_imprimir").Enabled);
         }

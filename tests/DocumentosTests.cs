@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Documentos (J22-J29) and the print previews (J34): invoices by guide, by description and
+    /// Documentos and the print previews: invoices by guide, by description and
     /// month-end, credit and debit notes, their detail windows. Printouts go to the PDF printer.
     /// </summary>
     [Collection("Servidor")]
@@ -53,7 +53,7 @@ namespace Tests
 
         private static T C<T>(Control v, string nombre) where T : Control => Entorno.Control<T>(v, nombre);
         private static void Click(Control v, string boton) => C<Button>(v, boton).PerformClick();
-        private static string U() => Entorno.UltimoMensaje();
+        private static string Mensaje() => Entorno.UltimoMensaje();
         private static T Abierta<T>() where T : Form => Application.OpenForms.OfType<T>().Last();
 
         /// <summary>Sets the text of controls given as name, text, name, text...</summary>
@@ -171,7 +171,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J22_NuevaFacturaPorGuia_ConDevolucionCobroExentaYProForma()
+        public void NuevaFacturaPorGuia_ConDevolucionCobroExentaYProForma()
         {
             string venta = Guia("1", 10000);
             string numeroVenta = numero.ToString();
@@ -204,7 +204,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J22_FacturaPorGuia_ClientesDistintosGuiaRepetidaYMasDe30Items()
+        public void FacturaPorGuia_ClientesDistintosGuiaRepetidaYMasDe30Items()
         {
             string a = Guia("1", 1000), b = Guia("1", 1000), otra = Guia(Cliente2(), 1000);
             string conDevoluciones = Guia("1", 5000), numeroConDevoluciones = numero.ToString();
@@ -222,9 +222,9 @@ namespace Tests
 
             agregar(a);
             agregar(a);
-            Assert.StartsWith("La guía que esta intentando agregar ya está dentro del listado!", U());
+            Assert.StartsWith("La guía que esta intentando agregar ya está dentro del listado!", Mensaje());
             agregar(otra);
-            Assert.Equal("No puede agregar guías de clientes distintos.", U());
+            Assert.Equal("No puede agregar guías de clientes distintos.", Mensaje());
             Assert.Equal(1, detalle.Rows.Count);
             // Extra charges as G_FacturaAgregaCobro adds them. At 28 lines a guide with two pending
             // returns makes 31: the guide and both returns are taken out, and so are their totals.
@@ -232,16 +232,16 @@ namespace Tests
             for (int i = 0; i < 27; i++)
                 cobro();
             agregar(conDevoluciones);
-            Assert.Equal("No puede agregar más de 30 ítems a una factura", U());
+            Assert.Equal("No puede agregar más de 30 ítems a una factura", Mensaje());
             Assert.Equal(28, detalle.Rows.Count);
             Assert.Equal("1270", C<TextBox>(v, "textBox_neto").Text);
             cobro();
             cobro();
             agregar(b);
-            Assert.Equal("No puede agregar más de 30 ítems a una factura", U());
+            Assert.Equal("No puede agregar más de 30 ítems a una factura", Mensaje());
             Assert.Equal(30, detalle.Rows.Count);
             cobro();
-            Assert.Equal("No puede agregar más de 30 ítems a una factura", U());
+            Assert.Equal("No puede agregar más de 30 ítems a una factura", Mensaje());
             Assert.Equal(30, detalle.Rows.Count);
             // Agregar with no guide listed adds nothing and takes nothing out.
             Escribir(v, "textBox_filtroValorGuia", "no existe");
@@ -251,7 +251,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J23_ModificarFacturaPorGuia_Imprimir()
+        public void ModificarFacturaPorGuia_Imprimir()
         {
             Entorno.Conectar("administrador", "Sistema.2024");
             string cod = Factura(Guia("1", 1000), "null");
@@ -270,7 +270,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J24_NuevaFacturaPorDescripcion_ProForma()
+        public void NuevaFacturaPorDescripcion_ProForma()
         {
             var v = new G_FacturaManual(S_Opcion.Insertar);
             v.Show();
@@ -292,33 +292,33 @@ namespace Tests
         }
 
         [Fact]
-        public void J24_FacturaPorDescripcion_Errores()
+        public void FacturaPorDescripcion_Errores()
         {
             var v = new G_FacturaManual(S_Opcion.Insertar);
             v.Show();
             Click(v, "button_proForma");
-            Assert.Equal("Debe seleccionar un cliente.", U());
+            Assert.Equal("Debe seleccionar un cliente.", Mensaje());
             ElegirCliente(v);
             Click(v, "button_proForma");
-            Assert.Equal("Debe agregar al menos 1 ítem.", U());
+            Assert.Equal("Debe agregar al menos 1 ítem.", Mensaje());
             Click(v, "button_agregar");
-            Assert.Equal("Debe ingresar la descripción del ítem.", U());
+            Assert.Equal("Debe ingresar la descripción del ítem.", Mensaje());
             Escribir(v, "textBox_descripcion", "Ítem", "textBox_cantidad", "uno", "textBox_precioNeto", "10");
             Click(v, "button_agregar");
-            Assert.Equal("La cantidad y el precio neto deben ser números.", U());
+            Assert.Equal("La cantidad y el precio neto deben ser números.", Mensaje());
             for (int i = 0; i < 31; i++)
             {
                 Escribir(v, "textBox_descripcion", "Ítem", "textBox_cantidad", "1", "textBox_precioNeto", "10");
                 Click(v, "button_agregar");
             }
-            Assert.Equal("No puede agregar más de 30 ítems a una factura", U());
+            Assert.Equal("No puede agregar más de 30 ítems a una factura", Mensaje());
             Assert.Equal(30, C<DataGridView>(v, "dataGridView_detalleFactura").Rows.Count);
             Click(v, "button_imprimir");
-            Assert.Equal("Debe ingresar el número de la factura", U());
+            Assert.Equal("Debe ingresar el número de la factura", Mensaje());
         }
 
         [Fact]
-        public void J25_ModificarFacturaPorDescripcion_Imprimir()
+        public void ModificarFacturaPorDescripcion_Imprimir()
         {
             string cod = Factura(null, "null");
             Continuar(S_TipoBusqueda.FacturaManual, "Código Factura", cod);
@@ -337,7 +337,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J26_FacturarCierreDeMes()
+        public void FacturarCierreDeMes()
         {
             Entorno.Conectar("administrador", "Sistema.2024");
             string guia = Guia("1", 3000);
@@ -345,20 +345,20 @@ namespace Tests
             v.Show();
             Click(v, "button_generar");
 
-            Assert.Equal("Facturas generadas con éxito.", U());
+            Assert.Equal("Facturas generadas con éxito.", Mensaje());
             string cod = GuiaBD(guia)["Código Factura"].ToString();
             Assert.Equal("Facturación de cierre de mes", FacturaBD(cod)["Observación"]);
             Assert.Equal("Actualizar Factura", Abierta<G_Actualizar>().Text);
         }
 
         [Fact]
-        public void J27_DetalleFactura_PendienteImprimirYAnular()
+        public void DetalleFactura_PendienteImprimirYAnular()
         {
             string cod = Factura(null, "null");
             Continuar(S_TipoBusqueda.DetalleFacturaPendiente, "Código Factura", cod);
             var v = Abierta<G_DetalleFactura>();
             Click(v, "button_imprimir");
-            Assert.Equal("Debe ingresar el número de la factura", U());
+            Assert.Equal("Debe ingresar el número de la factura", Mensaje());
             Escribir(v, "textBox_numeroFactura", "4001", "textBox_condVenta", "Contado", "textBox_ordenCompra", "OC-7");
             Imprimir();
             Click(v, "button_imprimir");
@@ -375,7 +375,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J28_NuevaNotaDeCredito()
+        public void NuevaNotaDeCredito()
         {
             string fac = Factura(null, "5001");
             var v = new G_Nota(S_Opcion.Insertar);
@@ -387,7 +387,7 @@ namespace Tests
             Click(v, "button_agregarDetalle");
             Click(v, "button_guardar");
 
-            string cod = Regex.Match(U(), @"^Nota (\d+) guardada").Groups[1].Value;
+            string cod = Regex.Match(Mensaje(), @"^Nota (\d+) guardada").Groups[1].Value;
             DataRow n = NotaBD(cod);
             Assert.Equal("1190", n["Total"].ToString());
             Assert.Equal("Crédito", n["Tipo Nota"]);
@@ -395,36 +395,36 @@ namespace Tests
         }
 
         [Fact]
-        public void J28_Nota_Errores()
+        public void Nota_Errores()
         {
             string fac = Factura(null, "5002");
             var v = new G_Nota(S_Opcion.Insertar);
             v.Show();
             Click(v, "button_guardar");
-            Assert.Equal("Debe seleccionar un cliente.", U());
+            Assert.Equal("Debe seleccionar un cliente.", Mensaje());
             ElegirCliente(v);
             Click(v, "button_guardar");
-            Assert.Equal("Debe agregar al menos 1 factura.", U());
+            Assert.Equal("Debe agregar al menos 1 factura.", Mensaje());
             Elegir(C<DataGridView>(v, "dataGridView_facturasCliente"), "Código Factura", fac);
             Click(v, "button_agregarFactura");
             Click(v, "button_agregarFactura");
-            Assert.Equal("La factura ya está dentro del listado.", U());
+            Assert.Equal("La factura ya está dentro del listado.", Mensaje());
             Click(v, "button_guardar");
-            Assert.Equal("Debe agregar al menos 1 ítem.", U());
+            Assert.Equal("Debe agregar al menos 1 ítem.", Mensaje());
             Click(v, "button_agregarDetalle");
-            Assert.Equal("Debe ingresar el detalle del ítem.", U());
+            Assert.Equal("Debe ingresar el detalle del ítem.", Mensaje());
             Escribir(v, "textBox_detalle", "Ítem", "textBox_cantidad", "1", "textBox_precioUnitario", "diez");
             Click(v, "button_agregarDetalle");
-            Assert.Equal("La cantidad y el precio unitario deben ser números.", U());
+            Assert.Equal("La cantidad y el precio unitario deben ser números.", Mensaje());
         }
 
         [Fact]
-        public void J28_Nota_QueNoSeGuardaNoQuedaAMedias()
+        public void Nota_QueNoSeGuardaNoQuedaAMedias()
         {
             Func<int> notas = () => new BD_Nota().getNota("", "Cualquiera", false, null).Rows.Count;
             int antes = notas();
             Assert.Throws<Util.S_Excepcion>(() => Nota(Factura(null, "5004"), "uno"));
-            Assert.Equal("No se puede guardar la nota", U());
+            Assert.Equal("No se puede guardar la nota", Mensaje());
             Assert.Equal(antes, notas());
             // A note with no lines and no invoices is only its header, saved without an error.
             Assert.Matches(@"^\d+$", Nota(null));
@@ -432,7 +432,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J29_Nota_ModificarImprimirYAnular()
+        public void Nota_ModificarImprimirYAnular()
         {
             Entorno.Conectar("administrador", "Sistema.2024");
             string cod = Nota(Factura(null, "5003"));
@@ -447,7 +447,7 @@ namespace Tests
             Continuar(S_TipoBusqueda.DetalleNota, "Código Nota", cod);
             var d = Abierta<G_DetalleNota>();
             Click(d, "button_imprimir");
-            Assert.Equal("Debe ingresar el número de la nota.", U());
+            Assert.Equal("Debe ingresar el número de la nota.", Mensaje());
             Escribir(d, "textBox_numeroNota", "6001");
             Imprimir();
             Click(d, "button_imprimir");
@@ -461,7 +461,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J34_VistaPreliminar_FacturaYNota()
+        public void VistaPreliminar_FacturaYNota()
         {
             string fac = Factura(null, "7001", 35);
             var duenio = new Form();

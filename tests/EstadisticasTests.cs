@@ -24,7 +24,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_ventas_mensuales_con_tendencia_y_media_movil()
+        public void ventas_mensuales_con_tendencia_y_media_movil()
         {
             Entorno.Conectar("administrador", "Sistema.2024");
             Facturar("15-01-2021", "100000");

@@ -18,7 +18,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J1_sin_conexion_solo_quedan_Archivo_y_Ayuda()
+        public void sin_conexion_solo_quedan_Archivo_y_Ayuda()
         {
             S_ConexionBD.Desconectar();
             using (var p = new G_Principal())
@@ -33,7 +33,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_desconectar_oculta_los_menus()
+        public void desconectar_oculta_los_menus()
         {
             Entorno.Conectar("administrador", "Sistema.2024");
             using (var p = new G_Principal())
@@ -51,7 +51,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J5_salir_desconecta_y_cierra()
+        public void salir_desconecta_y_cierra()
         {
             Entorno.Conectar("administrador", "Sistema.2024");
             var p = new G_Principal();
@@ -62,7 +62,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J7_sin_ClickOnce_no_hay_actualizaciones()
+        public void sin_ClickOnce_no_hay_actualizaciones()
         {
             using (var p = new G_Principal())
             {
@@ -76,7 +76,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J9_exportar_la_busqueda_rapida_a_CSV()
+        public void exportar_la_busqueda_rapida_a_CSV()
         {
             Entorno.Conectar("administrador", "Sistema.2024");
             S_Import_Export_CSV.Abrir = false;

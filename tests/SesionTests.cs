@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Session, search centre and configuration jobs, run from the main window.</summary>
+    /// <summary>Session, search centre and configuration tests, run from the main window.</summary>
     [Collection("Servidor")]
     public class SesionTests : IDisposable
     {
@@ -84,7 +84,7 @@ namespace Tests
         [InlineData("jefe", "Gerencia.2024", true, true, false, false, true)]
         [InlineData("vendedor", "Ventas.2024", true, false, true, false, false)]
         [InlineData("facturador", "Documentos.2024", true, false, false, true, false)]
-        public void J2_ConectarMuestraLosMenusDelRol(string usuario, string clave, bool busquedas, bool registro, bool ventas, bool documentos, bool configuracion)
+        public void ConectarMuestraLosMenusDelRol(string usuario, string clave, bool busquedas, bool registro, bool ventas, bool documentos, bool configuracion)
         {
             Conectar("facturador", "Documentos.2024");
             Assert.True(Conectar(usuario, clave).IsDisposed);
@@ -98,14 +98,14 @@ namespace Tests
         }
 
         [Fact]
-        public void J2_UsuarioVacio()
+        public void UsuarioVacio()
         {
             Assert.False(Conectar("", "x").IsDisposed);
             Assert.Equal("El nombre de usuario no debe estar vacío", Entorno.UltimoMensaje());
         }
 
         [Fact]
-        public void J2_ContrasenaIncorrecta()
+        public void ContrasenaIncorrecta()
         {
             Assert.False(Conectar("administrador", "Otra.2024").IsDisposed);
             Assert.Equal("Error al conectar, verifique su nombre de usuario y contraseña", Entorno.UltimoMensaje());
@@ -113,7 +113,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_CambioDeContrasenaObligatorio()
+        public void CambioDeContrasenaObligatorio()
         {
             G_Conectar v = null;
             Modal<G_CambiaPassword>(() => v = Conectar("nuevo", "Cambiar.2024"), c =>
@@ -129,7 +129,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_ContrasenaMuySimple()
+        public void ContrasenaMuySimple()
         {
             var c = new G_CambiaPassword("Data Source=localhost\\SQLEXPRESS;Initial Catalog=ventas;User ID=vendedor;Password=Ventas.2024");
             c.Show();
@@ -141,7 +141,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6_AcercaDe()
+        public void AcercaDe()
         {
             var v = Abrir<G_Acercade>("acercaDeToolStripMenuItem");
             Assert.Equal("Versión 1.0.0.0", Entorno.Control<Label>(v, "label_version").Text);
@@ -150,7 +150,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J8_CentroDeBusquedas()
+        public void CentroDeBusquedas()
         {
             Conectar("administrador", "Sistema.2024");
             var v = Abrir<G_CentroBusquedas>("centroDeBúsquedasToolStripMenuItem");
@@ -200,7 +200,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_RegistroDeActividades()
+        public void RegistroDeActividades()
         {
             Conectar("jefe", "Gerencia.2024");
             new BD_Producto().setPrecioFormato(new Obj_Producto { CodFormato = "1", PrecioLista = "1000" });
@@ -222,7 +222,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J30_Precios()
+        public void Precios()
         {
             Conectar("jefe", "Gerencia.2024");
             var v = Abrir<G_Precio>("preciosToolStripMenuItem");
@@ -242,7 +242,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J31_ClientesYContactos()
+        public void ClientesYContactos()
         {
             Conectar("jefe", "Gerencia.2024");
             var v = Abrir<G_Cliente>("clientesYContactosToolStripMenuItem");
@@ -281,7 +281,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J32_ProductosYFormatos()
+        public void ProductosYFormatos()
         {
             Conectar("jefe", "Gerencia.2024");
             var v = Abrir<G_Producto>("productosYFormatosToolStripMenuItem");

@@ -9,7 +9,7 @@ namespace Tests
     public class TerritorioTests
     {
         [Fact]
-        public void J33_regiones_comunas_y_busqueda_de_territorio()
+        public void regiones_comunas_y_busqueda_de_territorio()
         {
             Entorno.Conectar("vendedor", "Ventas.2024");
             var util = new BD_Util();

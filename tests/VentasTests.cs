@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Ventas menu jobs (dispatch and return guides, their details and printouts), run from the main window.</summary>
+    /// <summary>Ventas menu tests (dispatch and return guides, their details and printouts), run from the main window.</summary>
     [Collection("Servidor")]
     public class VentasTests : IDisposable
     {
@@ -151,7 +151,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J12_NuevaVentaConPlantilla()
+        public void NuevaVentaConPlantilla()
         {
             Conectar("vendedor");
             var v = Abrir<G_GuiaDespacho>("nuevaVentaToolStripMenuItem");
@@ -173,7 +173,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J13_ModificarVenta()
+        public void ModificarVenta()
         {
             Conectar("vendedor");
             string codigo = NuevaVenta("2");
@@ -191,7 +191,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_DetalleGuardarEImprimir()
+        public void DetalleGuardarEImprimir()
         {
             Conectar("administrador");
             string codigo = NuevaVenta("2");
@@ -212,7 +212,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_AnularYDetalleCliente()
+        public void AnularYDetalleCliente()
         {
             Conectar("vendedor");
             string codigo = NuevaVenta("1");
@@ -227,7 +227,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_GuiaFacturadaNoSeAnula()
+        public void GuiaFacturadaNoSeAnula()
         {
             Conectar("administrador");
             var v = Abrir<G_GuiaDespacho>("nuevaVentaToolStripMenuItem");
@@ -244,7 +244,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_FechaPasadaSoloAdministrador()
+        public void FechaPasadaSoloAdministrador()
         {
             Conectar("vendedor");
             string codigo = NuevaVenta("1", "7002");
@@ -258,7 +258,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_NuevaDevolucion()
+        public void NuevaDevolucion_GuiaRechazadaYMotivo()
         {
             Conectar("vendedor");
             string codigo = NuevaDevolucion("8001");
@@ -268,7 +268,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J16_ModificarDevolucion()
+        public void ModificarDevolucion()
         {
             Conectar("vendedor");
             string codigo = NuevaDevolucion("8002");
@@ -286,7 +286,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J17_DetalleDevolucion()
+        public void DetalleDevolucion()
         {
             Conectar("vendedor");
             string codigo = NuevaDevolucion("8003");
@@ -301,7 +301,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J18_ImprimirDevolucion()
+        public void ImprimirDevolucion()
         {
             Conectar("vendedor");
             var v = Abrir<G_ImprimeDevolucion>("imprimirDevoluciónToolStripMenuItem");
@@ -313,7 +313,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J34_PreliminarMuestraLoQueSeImprime()
+        public void PreliminarMuestraLoQueSeImprime()
         {
             Conectar("administrador");
             string codigo = NuevaVenta("1", "7003");
