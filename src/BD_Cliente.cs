@@ -32,15 +32,15 @@ namespace SyviNor
             {
                 filtroValor = " and [" + columna.Replace("]", "]]") + "] like '" + filtroValor + "'";
             }
-            string sql_aux = "";
+            string condicionVigente = "";
             if (vigentes)
             {
-                sql_aux = " and vigente=1 ";
+                condicionVigente = " and vigente=1 ";
             }
             return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Cliente], " +
                 "[Razón Social], Giro, [Nombre Fantasía], Rut, [Dirección Facturación], " +
                 "[Comuna Facturación], [Ciudad Facturación], Teléfono, Email, [Factor Precio], Vigente " +
-                "from getClientes where [Código Cliente]=[Código Cliente]" + sql_aux + filtroValor);
+                "from getClientes where [Código Cliente]=[Código Cliente]" + condicionVigente + filtroValor);
         }
 
         internal void setCliente(Obj_Cliente cli, S_Opcion opcion)
@@ -179,10 +179,10 @@ namespace SyviNor
             {
                 filtroValor = " and [" + columna.Replace("]", "]]") + "] like '" + filtroValor + "'";
             }
-            string sql_aux = "";
+            string condicionVigente = "";
             if (vigentes)
             {
-                sql_aux = " and Vigente=1 ";
+                condicionVigente = " and Vigente=1 ";
             }
             if(filtroAdicional == null)
             {
@@ -191,7 +191,7 @@ namespace SyviNor
             return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Cliente], [Razón Social], Giro, [Nombre Fantasía], Rut, [Dirección Facturación], [Comuna Facturación], " +
                 "[Ciudad Facturación],  Teléfono, Email, [Factor Precio], Vigente, [Código Contacto], [Nombre Contacto], [Comuna Contacto], " +
                 "[Dirección Contacto], [Email Contacto],  [Fax Contacto], [Teléfono1 Contacto], [Teléfono2 Contacto], [Contacto Vigente] from dbo.getClienteContacto " +
-                "where [Código Cliente]=[Código Cliente] " + filtroValor + sql_aux + filtroAdicional);
+                "where [Código Cliente]=[Código Cliente] " + filtroValor + condicionVigente + filtroAdicional);
         }
 
         #endregion

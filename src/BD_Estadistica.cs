@@ -37,7 +37,7 @@ namespace SyviNor
                 filtroValor = " and [" + escaparColumna(columna) + "] like '%" + filtroValor + "%'";
             }
 
-            return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT((SqlConnection)S_ConexionBD.getConexion(),
+            return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
             " select [Código Producto],[Código Formato],[Producto],[Formato],[Tamaño],[Unidad Medida],[Precio Lista] " +
             "from dbo.getListadoPrecios where [Código Producto]=[Código Producto] "+filtroValor+
             filtroAdicional);
@@ -64,7 +64,7 @@ namespace SyviNor
                 filtroValor = " and [" + escaparColumna(columna) + "] like '%" + filtroValor + "%'";
             }
 
-            return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT((SqlConnection)S_ConexionBD.getConexion(),
+            return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
             " select [Código Producto],[Código Formato],[Código Guía],[Producto],[Formato],[Precio Unitario],[Precio Lista],[Cantidad Producto],[Fecha Guía],[Descripción Guía],[Tamaño],[Unidad Medida] " +
             "from dbo.getProductosVendidos where [Código Producto]=[Código Producto] " + filtroValor +
             filtroAdicional);
@@ -86,7 +86,7 @@ namespace SyviNor
             else
                 fecha_desde = "";
             
-            return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT((SqlConnection)S_ConexionBD.getConexion(),
+            return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
                 "select sum(f.NETO) as [Ventas Netas], CONVERT(varchar,datepart(YEAR,f.FECHA)) + '-' + right('00'+CONVERT(varchar,datepart(MONTH,f.FECHA)),2) as Fecha "+
                 "from FACTURA f, CLIENTE c "+
                 "where f.COD_CLIENTE=c.COD_CLIENTE and f.VIGENTE =1 "+cliente+fecha_desde+

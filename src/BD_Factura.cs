@@ -16,10 +16,10 @@ namespace SyviNor
 
         internal DataTable getFactura(String filtroValor, String columna, Boolean vigente,String filtroAdicional)
         {
-            String vigent = "";
+            String condicionVigente = "";
             if (vigente)
             {
-                vigent = " and Vigente=1";
+                condicionVigente = " and Vigente=1";
             }
             if (filtroAdicional == null) {
                 filtroAdicional = "";
@@ -51,15 +51,14 @@ namespace SyviNor
                 filtroValor = " and [" + columna.Replace("]", "]]") + "] like '" + filtroValor + "'";
             }
         
-            S_ConsultasGenericas csql = new S_ConsultasGenericas();
-            return csql.Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
+            return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
                 " select [Código Factura], [Número Factura], Electrónica, [Fecha Factura], Exenta, " +
                 "              [Condiciones Venta], [Orden Compra], [Código Cliente], Cliente, " +
                 "              [Rut Cliente], Giro, [Dirección Facturación], [Comuna Facturación], " +
                 "              [Teléfono], Neto, Iva, [Otros Impuestos], [Otros Impuestos Recuperables], Total, " +
                 "              [Fecha Impresión], Observación, Vigente " +
                 " from dbo.getFactura " +
-                " where [Código Factura]=[Código Factura] "+vigent+filtroValor+filtroAdicional);
+                " where [Código Factura]=[Código Factura] "+condicionVigente+filtroValor+filtroAdicional);
         }
 
         internal DataTable getFactura(Obj_Nota codNota)
@@ -119,9 +118,9 @@ namespace SyviNor
 
 
                 if (contexto==S_Opcion.Insertar) {
-                    SqlDataReader consulta = new SqlCommand(query, conexion).ExecuteReader();
-                    while (consulta.Read()) {
-                        f.CodFactura = consulta[0].ToString();
+                    SqlDataReader reader = new SqlCommand(query, conexion).ExecuteReader();
+                    while (reader.Read()) {
+                        f.CodFactura = reader[0].ToString();
                     }
                     codFactura = f.CodFactura;
                     query = "";

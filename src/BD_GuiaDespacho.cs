@@ -33,7 +33,7 @@ namespace SyviNor
         internal string setGuiaDespacho(Obj_GuiaDespacho g,Obj_Cliente cl, Obj_Contacto co, DataTable detalle, S_Opcion contexto)
         {
             SqlConnection conn = null;
-            string color = "";
+            string codGuia = "";
             try
             {
                 conn = S_ConexionBD.getConexion();
@@ -79,14 +79,14 @@ namespace SyviNor
                     {
                         g.CodGuia=reader[0].ToString();  
                     }
-                    color = g.CodGuia;
+                    codGuia = g.CodGuia;
                     sql = "";
                     conn.Close();
                     conn.Open();
                 }
                 else
                 {
-                    color = g.CodGuia;
+                    codGuia = g.CodGuia;
                 }
 
 
@@ -129,7 +129,7 @@ namespace SyviNor
                 }
                 
             }
-            return color;
+            return codGuia;
         }
 
         /// <summary>
@@ -142,10 +142,10 @@ namespace SyviNor
         /// <returns></returns>
         internal DataTable getGuiaDespacho(string filtroValor, string columna, bool vigente,string filtroAdicional)
         {
-            string v = "";
+            string condicionVigente = "";
             if (vigente)
             {
-                v = " and Vigente=1";
+                condicionVigente = " and Vigente=1";
             }
 
             if (filtroAdicional == null)
@@ -175,7 +175,7 @@ namespace SyviNor
 
             return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(
                 S_ConexionBD.getConexion(),
-                (" select [Código Guía], [Código Cliente],[Razón Social], Rut, [Código Contacto], [Código Factura], [Número Guía], Eléctronica, [Fecha Guía], [Dirección Despacho], [Comuna Despacho], Neto, Iva, Impuesto, Total, [Tipo Guía], [Fecha Impresión], Observación, Chofer, [Rut Chofer], Patente, [Patente Acoplado], Traspaso, Vigente from dbo.getGuiaDespacho where [Código Guía]=[Código Guía] " + v + filtroValor + filtroAdicional)
+                (" select [Código Guía], [Código Cliente],[Razón Social], Rut, [Código Contacto], [Código Factura], [Número Guía], Eléctronica, [Fecha Guía], [Dirección Despacho], [Comuna Despacho], Neto, Iva, Impuesto, Total, [Tipo Guía], [Fecha Impresión], Observación, Chofer, [Rut Chofer], Patente, [Patente Acoplado], Traspaso, Vigente from dbo.getGuiaDespacho where [Código Guía]=[Código Guía] " + condicionVigente + filtroValor + filtroAdicional)
             );
         }
 
@@ -411,13 +411,11 @@ namespace SyviNor
         internal string setGuiaDespachoAdmin(Obj_GuiaDespacho g)
         {
             SqlConnection conn = null;
-            string color = "";
             try
             {
                 conn = S_ConexionBD.getConexion();
                 conn.Open();
-                string sql = "";                
-                sql = "exec dbo.setGuiaDespacho " + g.CodGuia;
+                string sql = "exec dbo.setGuiaDespacho " + g.CodGuia;
                 
 
                 sql = sql + ",null" ;
@@ -468,7 +466,7 @@ namespace SyviNor
                 }
                 
             }
-            return color;
+            return "";
 
         }
 

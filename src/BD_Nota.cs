@@ -42,9 +42,9 @@ namespace SyviNor
                 comando.Parameters.AddWithValue("@otrosImpuestos", valorParametro(n.OtrosImpuestos));
                 comando.Parameters.AddWithValue("@otrosImpuestosRecuperables", valorParametro(n.OtrosImpuestosRecuperables));
                 comando.Parameters.AddWithValue("@total", valorParametro(n.Total));
-                comando.Parameters.AddWithValue("@fecha", Convert.ToString(n.Fecha));
-                comando.Parameters.AddWithValue("@observacion", Convert.ToString(n.Observacion));
-                comando.Parameters.AddWithValue("@debitoCredito", Convert.ToString(n.DebitoCredito));
+                comando.Parameters.AddWithValue("@fecha", n.Fecha);
+                comando.Parameters.AddWithValue("@observacion", n.Observacion);
+                comando.Parameters.AddWithValue("@debitoCredito", n.DebitoCredito);
                 comando.Parameters.AddWithValue("@vigente", valorParametro(n.Vigente));
                 comando.Parameters.AddWithValue("@contexto", contexto.ToString());
 
@@ -157,15 +157,13 @@ namespace SyviNor
             {
                 conexionBD = S_ConexionBD.getConexion();
                 conexionBD.Open();
-                String query = "";
-
-                query = query + " exec dbo.setNota @codNota,null,@numeroNota,@electronica,null,null,null,null,null,null,@fecha,null,null,@vigente,'Imprimir';";
+                String query = " exec dbo.setNota @codNota,null,@numeroNota,@electronica,null,null,null,null,null,null,@fecha,null,null,@vigente,'Imprimir';";
 
                 SqlCommand comando = new SqlCommand(query, conexionBD);
                 comando.Parameters.AddWithValue("@codNota", valorParametro(n.CodNota));
                 comando.Parameters.AddWithValue("@numeroNota", valorParametro(n.NumeroNota));
                 comando.Parameters.AddWithValue("@electronica", valorParametro(n.Electronica));
-                comando.Parameters.AddWithValue("@fecha", Convert.ToString(n.Fecha));
+                comando.Parameters.AddWithValue("@fecha", n.Fecha);
                 comando.Parameters.AddWithValue("@vigente", valorParametro(n.Vigente));
                 comando.ExecuteNonQuery();
             }
@@ -189,9 +187,7 @@ namespace SyviNor
             {
                 conexionBD = S_ConexionBD.getConexion();
                 conexionBD.Open();
-                String query = "";
-
-                query = query + " exec dbo.setNota @codNota,null,null,null,null,null,null,null,null,null,null,null,null,@vigente,'Anular';";
+                String query = " exec dbo.setNota @codNota,null,null,null,null,null,null,null,null,null,null,null,null,@vigente,'Anular';";
 
                 SqlCommand comando = new SqlCommand(query, conexionBD);
                 comando.Parameters.AddWithValue("@codNota", valorParametro(n.CodNota));

@@ -41,27 +41,26 @@ namespace SyviNor
                     filtroValor = " and [" + escaparColumna(columna) + "] like '" + filtroValor + "'";
                 }
 
-                String aux;
-                aux = "";
+                String condicionVigente = "";
                 if (vigente)
-                    aux = " and Vigente=1";
+                    condicionVigente = " and Vigente=1";
 
                 if (filtroAdicional == null)
                     filtroAdicional = "";
-                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT((SqlConnection)S_ConexionBD.getConexion(), " select [Código Producto], Descripción, [Precio Lista], Impuesto, Vigente" +
+                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Producto], Descripción, [Precio Lista], Impuesto, Vigente" +
                                                                                                                         " from getProductoTerminado" +
-                                                                                                                        " where [Código Producto]" + "=" + "[Código Producto] " + aux + filtroValor+filtroAdicional);
+                                                                                                                        " where [Código Producto]" + "=" + "[Código Producto] " + condicionVigente + filtroValor+filtroAdicional);
             }
 
             internal void setProductoTerminado(Obj_Producto terminado, S_Opcion contexto)
             {
-                SqlConnection sql = null;
+                SqlConnection conexion = null;
                 try
                 {
-                    sql = S_ConexionBD.getConexion();
-                    sql.Open();
+                    conexion = S_ConexionBD.getConexion();
+                    conexion.Open();
                     String query = "exec dbo.setProductoTerminado @cod, @descripcion, @precio, @impuesto, @vigente, @contexto";
-                    SqlCommand comando = new SqlCommand(query, sql);
+                    SqlCommand comando = new SqlCommand(query, conexion);
 
                     if (contexto != S_Opcion.Insertar)
                         comando.Parameters.AddWithValue("@cod", valorParametro(terminado.CodProducto));
@@ -82,8 +81,8 @@ namespace SyviNor
                 }
                 finally
                 {
-                    if (sql != null)
-                        sql.Close();
+                    if (conexion != null)
+                        conexion.Close();
                 }
             }
         #endregion
@@ -91,14 +90,13 @@ namespace SyviNor
         #region Productos Formatos
             internal DataTable getProductoFormato(Obj_Producto codP, bool vigente)
             {
-                String aux;
-                aux = "";
+                String condicionVigente = "";
                 if (vigente)
-                    aux = " and Vigente=1";
+                    condicionVigente = " and Vigente=1";
 
-                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT((SqlConnection)S_ConexionBD.getConexion(),
+                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
                         "select [Código Formato], [Código Producto], Producto, Formato, [Tamaño], [Unidad Medida], [Peso Volumétrico], [Peso Bruto], [Precio Lista],  Impuesto, Vigente " +
-                        "from getProductoFormato where [Código Producto]=" + codP.CodProducto+aux);
+                        "from getProductoFormato where [Código Producto]=" + codP.CodProducto+condicionVigente);
             }
 
 
@@ -116,16 +114,15 @@ namespace SyviNor
                     filtroValor = " and [" + escaparColumna(columna) + "] like '" + filtroValor + "'";
                 }
 
-                String aux;
-                aux = "";
+                String condicionVigente = "";
                 if (vigente)
-                    aux = " and Vigente=1";
+                    condicionVigente = " and Vigente=1";
 
                 if (filtroAdicional == null)
                     filtroAdicional = "";
-                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT((SqlConnection)S_ConexionBD.getConexion(),
+                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
                         "select [Código Formato], [Código Producto], Producto, Formato, [Tamaño], [Unidad Medida], [Peso Volumétrico], [Peso Bruto], [Precio Lista],  Impuesto, Vigente" +
-                        " from getProductoFormato where [Código Producto]" + "=" + "[Código Producto] " + aux + filtroValor + filtroAdicional);
+                        " from getProductoFormato where [Código Producto]" + "=" + "[Código Producto] " + condicionVigente + filtroValor + filtroAdicional);
             }
 
 
@@ -133,7 +130,7 @@ namespace SyviNor
 
             internal DataTable getProductoFormato(Obj_Producto codF)
             {
-                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT((SqlConnection)S_ConexionBD.getConexion(),
+                return (new S_ConsultasGenericas()).Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(),
                         "select [Código Formato], [Código Producto], Producto, Formato, [Tamaño], [Unidad Medida], [Peso Volumétrico], [Peso Bruto], [Precio Lista],  Impuesto, Vigente" +
                         " from getProductoFormato where [Código Formato]=" + codF.CodFormato);
             }
@@ -141,14 +138,14 @@ namespace SyviNor
 
             internal void setProductoFormato(Obj_Producto formato, S_Opcion contexto)
             {
-                SqlConnection sql = null;
+                SqlConnection conexion = null;
                 try
                 {
-                    sql = S_ConexionBD.getConexion();
-                    sql.Open();
+                    conexion = S_ConexionBD.getConexion();
+                    conexion.Open();
 
                     String query = " exec dbo.setProductoFormato @codFormato, @codProducto, @formato, @tamano, @unidad, @pesoVolumetrico, @precio, @pesoBruto, @vigente, @contexto";
-                    SqlCommand comando = new SqlCommand(query, sql);
+                    SqlCommand comando = new SqlCommand(query, conexion);
 
                     if (contexto != S_Opcion.Insertar)
                         comando.Parameters.AddWithValue("@codFormato", valorParametro(formato.CodFormato));
@@ -173,8 +170,8 @@ namespace SyviNor
                 }
                 finally
                 {
-                    if (sql != null)
-                        sql.Close();
+                    if (conexion != null)
+                        conexion.Close();
                 }
             }
 
@@ -182,15 +179,15 @@ namespace SyviNor
 
             internal void setPrecioFormato(DataTable precios)
             {
-                SqlConnection sql = null;
+                SqlConnection conexion = null;
                 try
                 {
-                    sql = S_ConexionBD.getConexion();
-                    sql.Open();
+                    conexion = S_ConexionBD.getConexion();
+                    conexion.Open();
 
                     String query = "";
                     SqlCommand comando = new SqlCommand();
-                    comando.Connection = sql;
+                    comando.Connection = conexion;
                     int n = 0;
 
                     foreach (DataRow DR in precios.Rows)
@@ -211,22 +208,22 @@ namespace SyviNor
                 }
                 finally
                 {
-                    if (sql != null)
-                        sql.Close();
+                    if (conexion != null)
+                        conexion.Close();
                 }
             }
 
             internal void setPrecioFormato(Obj_Producto p)
             {
-                SqlConnection sql = null;
+                SqlConnection conexion = null;
                 try
                 {
-                    sql = S_ConexionBD.getConexion();
-                    sql.Open();
+                    conexion = S_ConexionBD.getConexion();
+                    conexion.Open();
 
                     String query = "exec dbo.setProductoFormato @cod,null,'null',null,'null',null,@precio,null,null,'Precio'";
 
-                    SqlCommand comando = new SqlCommand(query, sql);
+                    SqlCommand comando = new SqlCommand(query, conexion);
                     comando.Parameters.AddWithValue("@cod", valorParametro(p.CodFormato));
                     comando.Parameters.AddWithValue("@precio", valorParametro(p.PrecioLista));
                     comando.ExecuteNonQuery();
@@ -237,8 +234,8 @@ namespace SyviNor
                 }
                 finally
                 {
-                    if (sql != null)
-                        sql.Close();
+                    if (conexion != null)
+                        conexion.Close();
                 }
             }
     }

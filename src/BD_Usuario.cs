@@ -43,12 +43,12 @@ namespace SyviNor
 
         public void setVersion()
         {
-            SqlConnection sql = null;
+            SqlConnection conexion = null;
             try
             {
-                sql = S_ConexionBD.getConexion();
-                sql.Open();
-                SqlCommand comando = new SqlCommand(" update usuario set version=@version where nombre_usuario=@nombre_usuario", sql);
+                conexion = S_ConexionBD.getConexion();
+                conexion.Open();
+                SqlCommand comando = new SqlCommand(" update usuario set version=@version where nombre_usuario=@nombre_usuario", conexion);
                 comando.Parameters.AddWithValue("@version", System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
                 comando.Parameters.AddWithValue("@nombre_usuario", S_NivelAcceso.Nombre_Usuario ?? "");
                 comando.ExecuteNonQuery();
@@ -59,8 +59,8 @@ namespace SyviNor
             }
             finally
             {
-                if (sql != null)
-                    sql.Close();
+                if (conexion != null)
+                    conexion.Close();
             }
         }
     }

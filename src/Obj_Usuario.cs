@@ -85,11 +85,11 @@ namespace SyviNor
                 
                 try
                 {
-                    int prueba = int.Parse(value);
-                    if (prueba < 0)
+                    int numero = int.Parse(value);
+                    if (numero < 0)
                         throw new S_Excepcion("E", "El monto autorizado no puede ser menor que cero");
                     
-                    monto = prueba.ToString();
+                    monto = numero.ToString();
                 }
                 catch (S_Excepcion)
                 {

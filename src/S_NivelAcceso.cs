@@ -20,17 +20,16 @@ namespace SyviNor
                 if (Nombre_Usuario == null)
                     return false;
 
-                string adm = "";
-                adm = new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
+                string resultado = new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
                  "select isnull((select case when administrador=1 then 'true' else 'false' end from usuario where nombre_usuario='" + Nombre_Usuario.Replace("'", "''") + "'),0)"
                 ).ToArray().GetValue(0).ToString();
 
-                if (adm.Equals("true"))
+                if (resultado.Equals("true"))
                 {
                     administrador = true;
                 }
                 else
-                    if (adm.Equals("false"))
+                    if (resultado.Equals("false"))
                     {
                         administrador = false;
                     }
@@ -53,17 +52,16 @@ namespace SyviNor
                 if (Nombre_Usuario == null)
                     return false;
 
-                string adm = "";
-                adm = new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
+                string resultado = new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
                  "select isnull((select case when administrador=0 and jefe=0 then 'true' else 'false' end from usuario where nombre_usuario='" + Nombre_Usuario.Replace("'", "''") + "'),0)"
                 ).ToArray().GetValue(0).ToString();
 
-                if (adm.Equals("true"))
+                if (resultado.Equals("true"))
                 {
                     usuario = true;
                 }
                 else
-                    if (adm.Equals("false"))
+                    if (resultado.Equals("false"))
                     {
                         usuario = false;
                     }
@@ -85,17 +83,16 @@ namespace SyviNor
                 if (Nombre_Usuario == null)
                     return false;
 
-                string adm = "";
-                adm = new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
+                string resultado = new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(),
                  "select isnull((select case when administrador=0 and jefe=1 then 'true' else 'false' end from usuario where nombre_usuario='" + Nombre_Usuario.Replace("'", "''") + "'),0)"
                 ).ToArray().GetValue(0).ToString();
 
-                if (adm.Equals("true"))
+                if (resultado.Equals("true"))
                 {
                     jefe = true;
                 }
                 else
-                    if (adm.Equals("false"))
+                    if (resultado.Equals("false"))
                     {
                         jefe = false;
                     }
