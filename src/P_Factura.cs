@@ -100,9 +100,7 @@ namespace SyviNor
                 printDialog.AllowSelection = false;
                 printDialog.AllowSomePages = true;
 
-                DialogResult resultado = printDialog.ShowDialog();
-
-                if (resultado == DialogResult.OK)
+                if (printDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The chosen printer is copied into the page settings before they are
                     // assigned, so the page settings belong to that printer.
@@ -139,7 +137,7 @@ namespace SyviNor
             // With a 10-point font this is 1.509114 × 10 + 2 ≈ 17.09 units per line.
             altoLetra = (altoSansSerif * fuente.Size) + 2;
 
-            PosicionY = (float)margenSuperior;
+            PosicionY = margenSuperior;
 			PosicionY += altoLetra;
 
 			Brush cepilloPintura = Brushes.Black;
@@ -215,8 +213,7 @@ namespace SyviNor
         }
 		private RectangleF getRectangleF(float PosicionH,float PosicionV, float Ancho, float Alto)
 		{
-			RectangleF rec = new RectangleF(PosicionH ,PosicionV,Ancho,Alto);
-			return rec;
+			return new RectangleF(PosicionH ,PosicionV,Ancho,Alto);
 		}
     }
 }

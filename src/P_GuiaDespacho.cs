@@ -105,8 +105,7 @@ namespace SyviNor
                 pdi.AllowSelection = false;
                 pdi.AllowSomePages = true;
 
-                DialogResult result = pdi.ShowDialog();
-                if (result == DialogResult.OK)
+                if (pdi.ShowDialog() == DialogResult.OK)
                 {
                     pgSettings.PrinterSettings.PrinterName = pdi.PrinterSettings.PrinterName;
                     printDoc.DefaultPageSettings = pgSettings;
@@ -131,26 +130,26 @@ namespace SyviNor
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            S_PrinterBounds Printer = new S_PrinterBounds(e);
+            S_PrinterBounds printerBounds = new S_PrinterBounds(e);
 
             int PosicionH;
 
 
-            int Margen_Superior = Printer.HardMarginTop;
-            int Margen_Izquierdo = Printer.HardMarginLeft;
+            int Margen_Superior = printerBounds.HardMarginTop;
+            int Margen_Izquierdo = printerBounds.HardMarginLeft;
 
             int Limite_Derecho = Margen_Izquierdo + 700;
             int Limite_Inferior = e.MarginBounds.Bottom;
 
-            PosicionH = 22 - Printer.HardMarginLeft;
+            PosicionH = 22 - printerBounds.HardMarginLeft;
             Limite_Derecho = PosicionH + 700;
 
             //Inicialización de Posiciones
-            Margen_Superior = 30 - (Printer.HardMarginTop);
+            Margen_Superior = 30 - (printerBounds.HardMarginTop);
 
 
 
-            PosicionY = Margen_Superior + (Printer.HardMarginTop);
+            PosicionY = Margen_Superior + (printerBounds.HardMarginTop);
 
             altoLetra = altoSansSerif * fuente.Size;
 
@@ -185,7 +184,7 @@ namespace SyviNor
             int columnaPrecioUnitario = columnaDescripcion + 350;
             int columnaPrecioTotal = columnaPrecioUnitario + 100;
 
-            int total0=0;
+            int totalHoja=0;
             int lineasPagina= 0;
             decimal pesoBruto = 0;
             // 45 lines a page leave room for the footer (totals, driver, plates) on the 1100-unit sheet.
@@ -198,7 +197,7 @@ namespace SyviNor
                 e.Graphics.DrawString(new S_Convertir().ToMoneda(decimal.Round(Decimal.Parse(detalle.Rows[i]["Precio Total"].ToString()),0).ToString()), fuenteChica, pincel_de_tinta, columnaPrecioTotal, PosicionY);
                 try
                 {
-                    total0 = total0 + Int32.Parse(Math.Round(decimal.Parse(detalle.Rows[i]["Precio Total"].ToString()), 0, MidpointRounding.AwayFromZero).ToString());
+                    totalHoja = totalHoja + Int32.Parse(Math.Round(decimal.Parse(detalle.Rows[i]["Precio Total"].ToString()), 0, MidpointRounding.AwayFromZero).ToString());
                 }
                 catch
                 {
@@ -226,7 +225,7 @@ namespace SyviNor
             {
                 e.Graphics.DrawString("No Constituye venta, sólo traslado.", fuente, pincel_de_tinta, columnaCantidad, PosicionY);
             }
-            e.Graphics.DrawString("Total Hoja: $" + new S_Convertir().ToMoneda(total0.ToString()), fuente, pincel_de_tinta, columnaPrecioUnitario, PosicionY);
+            e.Graphics.DrawString("Total Hoja: $" + new S_Convertir().ToMoneda(totalHoja.ToString()), fuente, pincel_de_tinta, columnaPrecioUnitario, PosicionY);
 
             PosicionY += altoLetra;
 
@@ -275,8 +274,7 @@ namespace SyviNor
 
         private RectangleF getRectangleF(float PosicionH, float PosicionV, float Ancho, float Alto)
         {
-            RectangleF rect1 = new RectangleF(PosicionH, PosicionV, Ancho, Alto);
-            return rect1;
+            return new RectangleF(PosicionH, PosicionV, Ancho, Alto);
         }
 
     }

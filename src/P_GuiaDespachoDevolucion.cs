@@ -82,9 +82,7 @@ namespace SyviNor
                 printDialog.AllowSelection = false;
                 printDialog.AllowSomePages = true;
 
-                DialogResult result = printDialog.ShowDialog();
-
-                if (result == DialogResult.OK)
+                if (printDialog.ShowDialog() == DialogResult.OK)
                 {
                     pgSettings.PrinterSettings.PrinterName = printDialog.PrinterSettings.PrinterName;
                     printDoc.DefaultPageSettings = pgSettings;
@@ -107,17 +105,17 @@ namespace SyviNor
 
             Util.S_PrinterBounds printerBounds = new Util.S_PrinterBounds(e);
 
-            int posX = (int)printerBounds.HardMarginLeft;
-            int posY = (int)printerBounds.HardMarginTop;
+            int posX = printerBounds.HardMarginLeft;
+            int posY = printerBounds.HardMarginTop;
             int lowerMarginWindow = e.MarginBounds.Bottom;
 
-            posX = 22 - (int)printerBounds.HardMarginLeft;
-            posY = 30 - (int)printerBounds.HardMarginTop;
-            posY = posY + (int)printerBounds.HardMarginTop;
+            posX = 22 - printerBounds.HardMarginLeft;
+            posY = 30 - printerBounds.HardMarginTop;
+            posY = posY + printerBounds.HardMarginTop;
 
             
 
-            altoLetra = altoSansSerif * (float)fuente.Size;
+            altoLetra = altoSansSerif * fuente.Size;
             PosicionY = posY;
             PosicionY = PosicionY + altoLetra*12.5f;
 
@@ -128,46 +126,46 @@ namespace SyviNor
 
             PosicionY = PosicionY + altoLetra * 2;
 
-            e.Graphics.DrawString(datos.Rows[0]["Razón Social Cliente"].ToString(), fuente, brush, (int)posX + 105, PosicionY);
-            e.Graphics.DrawString(datos.Rows[0]["Rut Cliente"].ToString(),          fuente, brush, (int)posX + 575, PosicionY);
+            e.Graphics.DrawString(datos.Rows[0]["Razón Social Cliente"].ToString(), fuente, brush, posX + 105, PosicionY);
+            e.Graphics.DrawString(datos.Rows[0]["Rut Cliente"].ToString(),          fuente, brush, posX + 575, PosicionY);
 
             PosicionY = PosicionY + altoLetra * 2;
 
-            e.Graphics.DrawString(datos.Rows[0]["Dirección Despacho"].ToString(),   fuente, brush, (int)posX + 105, PosicionY);
-            e.Graphics.DrawString(datos.Rows[0]["Comuna Despacho"].ToString(),      fuente, brush, (int)posX + 600, PosicionY);
+            e.Graphics.DrawString(datos.Rows[0]["Dirección Despacho"].ToString(),   fuente, brush, posX + 105, PosicionY);
+            e.Graphics.DrawString(datos.Rows[0]["Comuna Despacho"].ToString(),      fuente, brush, posX + 600, PosicionY);
             
             PosicionY = PosicionY + altoLetra * 5;
             
-            int posX2 = posX + 40;
-            int posX3 = posX2 + 60;
-            int posX4 = posX3 + 100;
-            int posX5 = posX4 + 350;
+            int columnaCantidad = posX + 40;
+            int columnaUnidad = columnaCantidad + 60;
+            int columnaDescripcion = columnaUnidad + 100;
+            int columnaPrecioUnitario = columnaDescripcion + 350;
             int j = 0;
 
             while (j < 50 && this.i < this.cantidad_registros)
             {
                 i++;
                 j++;
-                PosicionY = PosicionY + altoSansSerif * (float)fuenteChica.Size;
+                PosicionY = PosicionY + altoSansSerif * fuenteChica.Size;
             }
 
             j = 0;
 
             PosicionY = PosicionY + altoLetra;
-            e.Graphics.DrawString("Devolución de productos no recepcionados según guías N°: ", fuente, brush, (int)posX2, PosicionY);
+            e.Graphics.DrawString("Devolución de productos no recepcionados según guías N°: ", fuente, brush, columnaCantidad, PosicionY);
             PosicionY = PosicionY + altoLetra;
-            e.Graphics.DrawString("No Constituye venta, sólo traslado.", fuente, brush, (int)posX2, PosicionY);
+            e.Graphics.DrawString("No Constituye venta, sólo traslado.", fuente, brush, columnaCantidad, PosicionY);
             PosicionY = PosicionY + altoLetra;
-            e.Graphics.DrawString("Chofer: ", fuente, brush, (int)posX2, PosicionY);
+            e.Graphics.DrawString("Chofer: ", fuente, brush, columnaCantidad, PosicionY);
             PosicionY = PosicionY + altoLetra;
-            e.Graphics.DrawString("RUT: ", fuente, brush, (int)posX2, PosicionY);
+            e.Graphics.DrawString("RUT: ", fuente, brush, columnaCantidad, PosicionY);
             PosicionY = PosicionY + altoLetra;
-            e.Graphics.DrawString("Patente Vehículo: ", fuente, brush, (int)posX2, PosicionY);
+            e.Graphics.DrawString("Patente Vehículo: ", fuente, brush, columnaCantidad, PosicionY);
             PosicionY = PosicionY + altoLetra;
-            e.Graphics.DrawString("Patente Carro: ", fuente, brush, (int)posX2, PosicionY);
+            e.Graphics.DrawString("Patente Carro: ", fuente, brush, columnaCantidad, PosicionY);
             PosicionY = PosicionY + altoLetra;
 
-            if (nro_hoja < ((float)cantidad_registros/50f))
+            if (nro_hoja < (cantidad_registros/50f))
             {
                 e.HasMorePages = true;
                 nro_hoja++;
@@ -180,9 +178,7 @@ namespace SyviNor
 
         private RectangleF getRectangleF(float PosicionH, float PosicionV, float Ancho, float Alto)
         {
-            RectangleF Columna;
-            Columna = new RectangleF(PosicionH, PosicionV, Ancho, Alto);
-            return Columna;
+            return new RectangleF(PosicionH, PosicionV, Ancho, Alto);
         }
     }
     

@@ -71,14 +71,14 @@ namespace SyviNor
             try
             {
                 printDoc.DefaultPageSettings = pgSettings;
-                PrintPreviewDialog vS_Dialog = new PrintPreviewDialog();
-                vS_Dialog.ClientSize = new System.Drawing.Size(800, 600);
-                vS_Dialog.ShowIcon = false;
-                vS_Dialog.MainMenuStrip = null;
-                vS_Dialog.Document = printDoc;
+                PrintPreviewDialog vistaPrevia = new PrintPreviewDialog();
+                vistaPrevia.ClientSize = new System.Drawing.Size(800, 600);
+                vistaPrevia.ShowIcon = false;
+                vistaPrevia.MainMenuStrip = null;
+                vistaPrevia.Document = printDoc;
                 // Shown modelessly, so this returns before any page is drawn. The tables stay
                 // referenced and are read when the preview renders.
-                vS_Dialog.Show(win);
+                vistaPrevia.Show(win);
             }
             catch
             {
@@ -93,21 +93,19 @@ namespace SyviNor
             this.cantidad_registros = datos.Rows.Count;
             try
             {
-                PrintDialog vS_Print = new PrintDialog();
-                vS_Print.UseEXDialog = true;
-                vS_Print.AllowPrintToFile = false;
-                vS_Print.AllowCurrentPage = false;
-                vS_Print.AllowSelection = false;
-                vS_Print.AllowSomePages = true;
-                DialogResult result = vS_Print.ShowDialog();
-
-                if (result == DialogResult.OK)
+                PrintDialog printDialog = new PrintDialog();
+                printDialog.UseEXDialog = true;
+                printDialog.AllowPrintToFile = false;
+                printDialog.AllowCurrentPage = false;
+                printDialog.AllowSelection = false;
+                printDialog.AllowSomePages = true;
+                if (printDialog.ShowDialog() == DialogResult.OK)
                 {
                     // pgSettings carries the letter size and zero margins, so it is pointed at the
                     // chosen printer before being applied.
-                    pgSettings.PrinterSettings.PrinterName = vS_Print.PrinterSettings.PrinterName;
+                    pgSettings.PrinterSettings.PrinterName = printDialog.PrinterSettings.PrinterName;
                     printDoc.DefaultPageSettings = pgSettings;
-                    printDoc.PrinterSettings = vS_Print.PrinterSettings;
+                    printDoc.PrinterSettings = printDialog.PrinterSettings;
                     // Needs at least one row; an empty table ends in the error message below.
                     printDoc.DocumentName = "Nota " + datos.Rows[0]["Número Nota"].ToString();
                     printDoc.Print();
@@ -165,18 +163,18 @@ namespace SyviNor
             this.PosicionY += this.altoLetra * 1.5f;
             // Invoice numbers are joined with commas and the trailing one is removed. This gives,
             // for example, "101,102", or an empty string when there are none.
-            string vS_anadir = "";
+            string numerosFactura = "";
             foreach (DataRow row in facturas.Rows)
             {
-                vS_anadir += row["Número Factura"].ToString() + ",";
+                numerosFactura += row["Número Factura"].ToString() + ",";
             }
-            if (vS_anadir.Length > 0)
-                vS_anadir = vS_anadir.Remove(vS_anadir.Length - 1, 1);
+            if (numerosFactura.Length > 0)
+                numerosFactura = numerosFactura.Remove(numerosFactura.Length - 1, 1);
 
-            e.Graphics.DrawString(vS_anadir, fuente, brush, PosicionH + 50, PosicionY + this.altoLetra * 0.2f);
+            e.Graphics.DrawString(numerosFactura, fuente, brush, PosicionH + 50, PosicionY + this.altoLetra * 0.2f);
             this.PosicionY += this.altoLetra * 5;
 
-            int pos_codigo = PosicionH + 10;
+            int pos_cantidad = PosicionH + 10;
             int pos_descripcion = PosicionH + 80;
             int pos_precio_unitario = PosicionH + 530;
             int pos_subtotal = PosicionH + 640;
@@ -186,7 +184,7 @@ namespace SyviNor
             // i is a field, so the next sheet continues from the first item not yet printed.
             while (cantidad_linea_impresas < 30 && i < cantidad_registros)
             {
-                e.Graphics.DrawString(datos.Rows[i]["Cantidad"].ToString(), fuenteChica, brush, pos_codigo, PosicionY);
+                e.Graphics.DrawString(datos.Rows[i]["Cantidad"].ToString(), fuenteChica, brush, pos_cantidad, PosicionY);
                 e.Graphics.DrawString(datos.Rows[i]["Descripción"].ToString(), fuenteChica, brush, pos_descripcion, PosicionY);
                 e.Graphics.DrawString(new S_Convertir().ToMoneda(datos.Rows[i]["Precio Unitario"].ToString()), fuenteChica, brush, pos_precio_unitario, PosicionY);
                 e.Graphics.DrawString(new S_Convertir().ToMoneda(datos.Rows[i]["Total Unitario"].ToString()), fuenteChica, brush, pos_subtotal, PosicionY);
@@ -207,7 +205,7 @@ namespace SyviNor
 
             // More sheets follow while nro_hoja < rows / 30. With 45 rows the limit is 1.5, so
             // sheet 1 continues and sheet 2 stops. With 30 rows or fewer, one sheet is printed.
-            if (nro_hoja < (float)cantidad_registros / 30.000f)
+            if (nro_hoja < cantidad_registros / 30.000f)
             {
                 e.HasMorePages = true;
                 nro_hoja++;
@@ -223,8 +221,7 @@ namespace SyviNor
         /// </summary>
         private RectangleF getRectangleF(float PosicionH, float PosicionV, float Ancho, float Alto)
         {
-            RectangleF rec = new System.Drawing.RectangleF(PosicionH, PosicionV, Ancho, Alto);
-            return rec;
+            return new System.Drawing.RectangleF(PosicionH, PosicionV, Ancho, Alto);
         }
     }
 }
