@@ -104,8 +104,7 @@ namespace SyviNor
                     if (!e.IsUpdateRequired)
                     {
                         setMensaje("Encontrada actualización a la versión " + e.AvailableVersion.ToString());
-                        DialogResult result = new S_Excepcion().Pregunta("Hay una actualización disponible, ¿desea actualizar ahora?", "¿Desea Actualizar?");
-                        if (DialogResult.Yes == result)
+                        if (DialogResult.Yes == new S_Excepcion().Pregunta("Hay una actualización disponible, ¿desea actualizar ahora?", "¿Desea Actualizar?"))
                         {
                             this.BeginUpdate();
                         }
@@ -137,10 +136,9 @@ namespace SyviNor
 
         void ad_UpdateProgressChanged(object sender, DeploymentProgressChangedEventArgs e)
         {
-            String progress =
+            this.label_downloadStatus.Text =
                 String.Format("{0:D} KB de {1:D} KB descargados - {2:D}% completado",
                 e.BytesCompleted / 1024, e.BytesTotal / 1024, e.ProgressPercentage);
-            this.label_downloadStatus.Text = progress;
             this.progressBar_estado.Value = e.ProgressPercentage;
         }
 

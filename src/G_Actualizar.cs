@@ -103,8 +103,7 @@ namespace SyviNor
                 this.Cursor = Cursors.WaitCursor;
                 if (tipo.Equals(S_TipoBusqueda.GuiaDespacho))
                 {
-                    DataTable dt = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Fecha Impresión] is null order by [Código Guía] desc");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Fecha Impresión] is null order by [Código Guía] desc");
                     this.dataGridView_resultados.Columns["Código Cliente"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Contacto"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Factura"].Visible = false;                                        
@@ -118,8 +117,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.Cotización))
                 {
-                    DataTable dt = new BD_Cotizacion().getCotizacion(this.textBox_filtroValor.Text, "Cualquiera", true, " and DATEDIFF(day, isnull([Fecha Impresión],GETDATE()), GETDATE()) < 90 ");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Cotizacion().getCotizacion(this.textBox_filtroValor.Text, "Cualquiera", true, " and DATEDIFF(day, isnull([Fecha Impresión],GETDATE()), GETDATE()) < 90 ");
                     this.dataGridView_resultados.Columns["Código Cotización"].Visible = false;
                     this.dataGridView_resultados.Columns["Giro"].Visible = false;
                     this.dataGridView_resultados.Columns["Ciudad"].Visible = false;
@@ -135,8 +133,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.DetalleCotización))
                 {
-                    DataTable dt = new BD_Cotizacion().getCotizacion(this.textBox_filtroValor.Text, "Cualquiera", true, null);
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Cotizacion().getCotizacion(this.textBox_filtroValor.Text, "Cualquiera", true, null);
                     this.dataGridView_resultados.Columns["Código Cotización"].Visible = false;
                     this.dataGridView_resultados.Columns["Giro"].Visible = false;
                     this.dataGridView_resultados.Columns["Ciudad"].Visible = false;
@@ -152,8 +149,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.DetalleGuia))
                 {
-                    DataTable dt = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Guía] desc");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Guía] desc");
                     this.dataGridView_resultados.Columns["Código Cliente"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Contacto"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Factura"].Visible = false;                    
@@ -167,8 +163,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.Factura))
                 {
-                    DataTable dt = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Fecha Impresión] is null order by [Código Factura] desc ");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Fecha Impresión] is null order by [Código Factura] desc ");
                     this.dataGridView_resultados.Columns["Número Factura"].Visible = false;
                     this.dataGridView_resultados.Columns["Fecha Factura"].Visible = false;
                     this.dataGridView_resultados.Columns["Giro"].Visible = false;
@@ -188,8 +183,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.FacturaManual))
                 {
-                    DataTable dt = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Código Factura] in (select cod_factura from DETALLE_FACTURA d where d.COD_GUIA is null) and [Fecha Impresión] is null order by [Código Factura] desc ");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Código Factura] in (select cod_factura from DETALLE_FACTURA d where d.COD_GUIA is null) and [Fecha Impresión] is null order by [Código Factura] desc ");
                     this.dataGridView_resultados.Columns["Número Factura"].Visible = false;
                     this.dataGridView_resultados.Columns["Fecha Factura"].Visible = false;
                     this.dataGridView_resultados.Columns["Giro"].Visible = false;
@@ -209,8 +203,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.DetalleFactura))
                 {
-                    DataTable dt = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Factura] desc");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Factura] desc");
                     this.dataGridView_resultados.Columns["Giro"].Visible = false;
                     this.dataGridView_resultados.Columns["Comuna Facturación"].Visible = false;
                     this.dataGridView_resultados.Columns["Teléfono"].Visible = false;
@@ -227,8 +220,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.DetalleFacturaPendiente))
                 {
-                    DataTable dt = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", false, " and [Fecha Impresión] is null order by [Código Factura] desc");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Factura().getFactura(this.textBox_filtroValor.Text, "Cualquiera", false, " and [Fecha Impresión] is null order by [Código Factura] desc");
                     this.dataGridView_resultados.Columns["Giro"].Visible = false;
                     this.dataGridView_resultados.Columns["Comuna Facturación"].Visible = false;
                     this.dataGridView_resultados.Columns["Teléfono"].Visible = false;
@@ -245,8 +237,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.Nota))
                 {
-                    DataTable dt = new BD_Nota().getNota(this.textBox_filtroValor.Text, "Cualquiera", false, " and [Fecha Impresión] is null order by [Código Nota] desc ");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Nota().getNota(this.textBox_filtroValor.Text, "Cualquiera", false, " and [Fecha Impresión] is null order by [Código Nota] desc ");
                     this.dataGridView_resultados.Columns["Código Cliente"].Visible = false;
                     this.dataGridView_resultados.Columns["Rut Cliente"].Visible = false;
                     this.dataGridView_resultados.Columns["Otros Impuestos"].Visible = false;
@@ -258,8 +249,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.DetalleNota))
                 {
-                    DataTable dt = new BD_Nota().getNota(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Nota] desc");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_Nota().getNota(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Nota] desc");
                     this.dataGridView_resultados.Columns["Código Nota"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Cliente"].Visible = false;
                     this.dataGridView_resultados.Columns["Rut Cliente"].Visible = false;
@@ -274,13 +264,11 @@ namespace SyviNor
                 {
                     if (S_NivelAcceso.Administrador())
                     {
-                        DataTable dt = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Guía] desc");
-                        this.dataGridView_resultados.DataSource = dt;
+                        this.dataGridView_resultados.DataSource = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", false, " order by [Código Guía] desc");
                     }
                     else
                     {
-                        DataTable dt = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", false, " and datediff(day,[Fecha Guía],getdate())<3 and [Código Cliente]=" + cl.CodCliente + " order by [Código Guía] desc");
-                        this.dataGridView_resultados.DataSource = dt;
+                        this.dataGridView_resultados.DataSource = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", false, " and datediff(day,[Fecha Guía],getdate())<3 and [Código Cliente]=" + cl.CodCliente + " order by [Código Guía] desc");
                     }
                     this.dataGridView_resultados.Columns["Código Cliente"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Contacto"].Visible = false;
@@ -295,8 +283,7 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.Devolucion))
                 {
-                    DataTable dt = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Código Factura] is null and [Tipo Guía] = 'Devolución' order by [Código Guía] desc");
-                    this.dataGridView_resultados.DataSource = dt;
+                    this.dataGridView_resultados.DataSource = new BD_GuiaDespacho().getGuiaDespacho(this.textBox_filtroValor.Text, "Cualquiera", true, " and [Código Factura] is null and [Tipo Guía] = 'Devolución' order by [Código Guía] desc");
                     this.dataGridView_resultados.Columns["Código Cliente"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Contacto"].Visible = false;
                     this.dataGridView_resultados.Columns["Código Factura"].Visible = false;                                        
@@ -347,9 +334,9 @@ namespace SyviNor
             {
                 if (tipo.Equals(S_TipoBusqueda.GuiaDespacho))
                 {
-                    Obj_GuiaDespacho gd = new Obj_GuiaDespacho();
-                    gd.CodGuia = this.dataGridView_resultados.SelectedCells[0].OwningRow.Cells["Código Guía"].Value.ToString();
-                    new G_GuiaDespacho(gd, S_Opcion.Actualizar).Show(this.p);
+                    Obj_GuiaDespacho guia = new Obj_GuiaDespacho();
+                    guia.CodGuia = this.dataGridView_resultados.SelectedCells[0].OwningRow.Cells["Código Guía"].Value.ToString();
+                    new G_GuiaDespacho(guia, S_Opcion.Actualizar).Show(this.p);
                 }
                 else if (tipo.Equals(S_TipoBusqueda.Cotización))
                 {
@@ -408,9 +395,9 @@ namespace SyviNor
                 }
                 else if (tipo.Equals(S_TipoBusqueda.PlantillaGuia))
                 {
-                    Obj_GuiaDespacho ob = new Obj_GuiaDespacho();
-                    ob.CodGuia = this.dataGridView_resultados.SelectedCells[0].OwningRow.Cells["Código Guía"].Value.ToString();
-                    new G_DetalleGuia(gd, ob).Show(this.gd);
+                    Obj_GuiaDespacho guia = new Obj_GuiaDespacho();
+                    guia.CodGuia = this.dataGridView_resultados.SelectedCells[0].OwningRow.Cells["Código Guía"].Value.ToString();
+                    new G_DetalleGuia(gd, guia).Show(this.gd);
                     this.Dispose();
                 }
                 else if(tipo.Equals(S_TipoBusqueda.Devolucion))

@@ -390,7 +390,7 @@ namespace SyviNor
             this.button_buscarAvanzado.Text = "Buscar    ";
             this.button_buscarAvanzado.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button_buscarAvanzado.UseVisualStyleBackColor = true;
-            this.button_buscarAvanzado.Click += new System.EventHandler(this.button_filtrar_Click);
+            this.button_buscarAvanzado.Click += new System.EventHandler(this.button_buscarAvanzado_Click);
             // 
             // textBox_buscar1
             // 

@@ -178,7 +178,7 @@ namespace SyviNor
             doBusqueda(true);
         }
 
-        private void button_filtrar_Click(object sender, EventArgs e)
+        private void button_buscarAvanzado_Click(object sender, EventArgs e)
         {
             doBusqueda(false);
         }

@@ -1058,7 +1058,7 @@ namespace SyviNor
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Generar Factura por guías de despacho";
-            this.Shown += new EventHandler(this.G_Factura_Shown);
+            this.Shown += new EventHandler(this.G_FacturaGuia_Shown);
             this.panel3.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);
             this.tabPage3.ResumeLayout(false);
@@ -1109,7 +1109,7 @@ namespace SyviNor
         #endregion
 
         #region Eventos de los controles
-        private void G_Factura_Shown(object sender, EventArgs e)
+        private void G_FacturaGuia_Shown(object sender, EventArgs e)
         {
             textBox_filtroValorGuia.Focus();
             // Tab stops on the tab strip are turned on only after the form is shown, so the first
@@ -1391,10 +1391,10 @@ namespace SyviNor
                 foreach (DataRow dr in dtGuias.Rows) 
                 {
                     bool existe = false;//establece que la guia no está dentro del listado
-                    foreach(DataGridViewRow dgv in dataGridView_detalleFactura.Rows)
+                    foreach(DataGridViewRow dgr in dataGridView_detalleFactura.Rows)
                     {
                         //compara si la guia ya está dentro del listado
-                        if(dgv.Cells["DGVCodGuia"].Value.ToString().Equals(dr["Código Guía"].ToString()))
+                        if(dgr.Cells["DGVCodGuia"].Value.ToString().Equals(dr["Código Guía"].ToString()))
                         {
                             existe = true;
                         }
@@ -1434,7 +1434,7 @@ namespace SyviNor
 
         //metodo para agregar la fila que contiene los datos
         //del formulario G_FacturaAgregaCobro
-        internal void setDetalle(Obj_SyviNor.Obj_Factura f)
+        internal void setDetalle(Obj_SyviNor.Obj_Factura cobro)
         {
             int filas = dataGridView_detalleFactura.Rows.Count;
             try{
@@ -1448,13 +1448,13 @@ namespace SyviNor
                 dgc.Value = codCliente;
                 dgr.Cells.Add(dgc);
                 dgc = new DataGridViewTextBoxCell();
-                dgc.Value = f.Descripcion;
+                dgc.Value = cobro.Descripcion;
                 dgr.Cells.Add(dgc);
                 dgc = new DataGridViewTextBoxCell();
-                dgc.Value = f.Cantidad;
+                dgc.Value = cobro.Cantidad;
                 dgr.Cells.Add(dgc);
                 dgc = new DataGridViewTextBoxCell();
-                dgc.Value = f.PrecioUnitarioNeto;
+                dgc.Value = cobro.PrecioUnitarioNeto;
                 dgr.Cells.Add(dgc);
                 dataGridView_detalleFactura.Rows.Add(dgr);
                 validar();
@@ -1593,7 +1593,7 @@ namespace SyviNor
             try{
                 this.Cursor = Cursors.WaitCursor;
                 //arma la factura.
-                Obj_SyviNor.Obj_Factura f = guardarFactura(false);
+                Obj_SyviNor.Obj_Factura f = armarFactura(false);
                 Obj_SyviNor.Obj_Cliente cliente = new Obj_SyviNor.Obj_Cliente();
                 //guarda el codigo del cliente en un objeto cliente
                 cliente.CodCliente = codCliente;
@@ -1654,7 +1654,7 @@ namespace SyviNor
             {
                 this.Cursor = Cursors.WaitCursor;
                 //arma la factura.
-                Obj_SyviNor.Obj_Factura f = guardarFactura(true);
+                Obj_SyviNor.Obj_Factura f = armarFactura(true);
                 Obj_SyviNor.Obj_Cliente cliente = new Obj_SyviNor.Obj_Cliente();
                 //guarda el codigo del cliente en un objeto cliente
                 cliente.CodCliente = codCliente;
@@ -1688,7 +1688,7 @@ namespace SyviNor
             }
         }
         //metodo que arma el objeto factura con los datos del formulario
-        private Obj_SyviNor.Obj_Factura guardarFactura(bool imprimir) {
+        private Obj_SyviNor.Obj_Factura armarFactura(bool imprimir) {
             Obj_SyviNor.Obj_Factura f = new Obj_SyviNor.Obj_Factura();
             //verifica si la factura es nueva para agregar el cod_factura
             if (contexto != S_Opcion.Insertar)

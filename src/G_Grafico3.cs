@@ -138,7 +138,7 @@ namespace SyviNor
 		#endregion
 
 		#region Set Grafico
-		private void setGrafico(DataTable dt, string nombreSerie, string numero_serie, string nombre_producto, string nombreEjeX, string nombreEjeY)
+		private void setGrafico(DataTable dt, string nombreSerie, string numero_serie, string descripcion, string nombreEjeX, string nombreEjeY)
 		{
 			datos = dt.Clone();
 			datos = dt;
@@ -160,7 +160,7 @@ namespace SyviNor
 			chart_grafico.Series.Add(nombreSerie + numero_serie);
 			this.chart_grafico.Series[nombreSerie + numero_serie].BorderWidth = 4;
 			this.chart_grafico.Series[nombreSerie + numero_serie].ChartType = SeriesChartType.Line;
-			this.chart_grafico.Series[nombreSerie + numero_serie].LegendText = nombreSerie + numero_serie + "\n" + nombre_producto;
+			this.chart_grafico.Series[nombreSerie + numero_serie].LegendText = nombreSerie + numero_serie + "\n" + descripcion;
 			this.chart_grafico.Series[nombreSerie + numero_serie].IsValueShownAsLabel = this.checkBox_mostrarValores.Checked;
 			this.chart_grafico.Series[nombreSerie + numero_serie].MarkerStyle = MarkerStyle.Diamond;
 			this.chart_grafico.Series[nombreSerie + numero_serie].MarkerSize = 12;
@@ -441,23 +441,23 @@ namespace SyviNor
 		#endregion
 
 		#region Set Desviacion Estandar
-		private void setDesviacionEstandar(bool activada, string nombre_serie, string numero_media)
+		private void setDesviacionEstandar(bool activada, string nombre_serie, string numero_desviacion)
 		{
 			try
 			{
 				if (activada)
 				{
-					this.chart_grafico.Series.Add("serieDS" + numero_media);
-					this.chart_grafico.Series["serieDS" + numero_media].ChartType = SeriesChartType.Line;
-					this.chart_grafico.Series["serieDS" + numero_media].BorderWidth = 2;
-					this.chart_grafico.Series["serieDS" + numero_media].LegendText = ("Desviación Estándar" + numero_media);
+					this.chart_grafico.Series.Add("serieDS" + numero_desviacion);
+					this.chart_grafico.Series["serieDS" + numero_desviacion].ChartType = SeriesChartType.Line;
+					this.chart_grafico.Series["serieDS" + numero_desviacion].BorderWidth = 2;
+					this.chart_grafico.Series["serieDS" + numero_desviacion].LegendText = ("Desviación Estándar" + numero_desviacion);
 					// Unlike the other overlays, deviation points follow the show-values option,
 					// as the main series does.
-					this.chart_grafico.Series["serieDS" + numero_media].IsValueShownAsLabel = this.checkBox_mostrarValores.Checked;
-					this.chart_grafico.Series["serieDS" + numero_media].ChartArea = "chartArea" + numero_media;
+					this.chart_grafico.Series["serieDS" + numero_desviacion].IsValueShownAsLabel = this.checkBox_mostrarValores.Checked;
+					this.chart_grafico.Series["serieDS" + numero_desviacion].ChartArea = "chartArea" + numero_desviacion;
 
-					this.chart_grafico.DataManipulator.FinancialFormula(FinancialFormula.StandardDeviation, this.numericUpDown_DS.Value.ToString(), nombre_serie + numero_media + ":Y",
-						"serieDS" + numero_media + ":Y");
+					this.chart_grafico.DataManipulator.FinancialFormula(FinancialFormula.StandardDeviation, this.numericUpDown_DS.Value.ToString(), nombre_serie + numero_desviacion + ":Y",
+						"serieDS" + numero_desviacion + ":Y");
 				}
 			}
 			catch
@@ -471,7 +471,7 @@ namespace SyviNor
 		/// <summary>
 		/// Also resets both axis scales to automatic, so a new search discards any manual interval.
 		/// </summary>
-		private void setFiltros(bool filtro1, bool filtro2, bool filtro3, bool filtro4, bool filtro5)
+		private void setFiltros(bool filtro1, bool filtro2, bool filtro3, bool filtro4, bool filtroFechas)
 		{
 			comboBox_filtro2.Enabled = filtro2;
 			label_filtro2.Enabled = filtro2;
@@ -482,10 +482,10 @@ namespace SyviNor
 			comboBox_filtro4.Enabled = filtro4;
 			label_filtro4.Enabled = filtro4;
 
-			maskedTextBox_fechaDesde.Enabled = filtro5;
-			maskedTextBox_fechaHasta.Enabled = filtro5;
-			label_fechaDesde.Enabled = filtro5;
-			label_fechaHasta.Enabled = filtro5;
+			maskedTextBox_fechaDesde.Enabled = filtroFechas;
+			maskedTextBox_fechaHasta.Enabled = filtroFechas;
+			label_fechaDesde.Enabled = filtroFechas;
+			label_fechaHasta.Enabled = filtroFechas;
 
 			this.checkBox_intervaloX.Checked = true;
 			this.checkBox_intervaloY.Checked = true;
@@ -858,7 +858,6 @@ namespace SyviNor
 				this.Cursor = Cursors.WaitCursor;
 
 				DataTable dt = new DataTable();
-				DataRow dr;
 
 				foreach (Series s in chart_grafico.Series)
 				{
@@ -872,8 +871,7 @@ namespace SyviNor
 					}
 					while (dt.Rows.Count < s.Points.Count)
 					{
-						dr = dt.NewRow();
-						dt.Rows.Add(dr);
+						dt.Rows.Add(dt.NewRow());
 					}
 
 				}
@@ -887,9 +885,9 @@ namespace SyviNor
 					foreach (DataPoint dp in s.Points)
 					{
 						// A non-empty axis label is exported in place of the numeric X value.
-						if (!(dp.AxisLabel.ToString()).Equals(""))
+						if (!dp.AxisLabel.Equals(""))
 						{
-							dt.Rows[j][s.LegendText.Replace('\n', ' ') + " Valor X"] = dp.AxisLabel.ToString();
+							dt.Rows[j][s.LegendText.Replace('\n', ' ') + " Valor X"] = dp.AxisLabel;
 						}
 						else
 						{
@@ -930,9 +928,7 @@ namespace SyviNor
 
 				// On Cancel nothing is written; OverwritePrompt makes the dialog ask before
 				// replacing an existing file.
-				DialogResult r = guardar.ShowDialog(this);
-
-				if (r == DialogResult.OK)
+				if (guardar.ShowDialog(this) == DialogResult.OK)
 				{
 					this.chart_grafico.SaveImage(guardar.FileName, ChartImageFormat.Png);
 				}
@@ -951,8 +947,7 @@ namespace SyviNor
 		#region button_centroInformacion_Click
 		private void button_centroInformacion_Click(object sender, EventArgs e)
 		{
-			G_CentroBusquedas centro_informacion = new G_CentroBusquedas();
-			centro_informacion.Show();
+			new G_CentroBusquedas().Show();
 		}
 		#endregion
 		#endregion

@@ -79,8 +79,7 @@ namespace SyviNor
             {
                 Cursor = Cursors.WaitCursor;
 
-                var bd_producto = new BD_Producto();
-                dataGridView_productoTerminado.DataSource = bd_producto.getProductoTerminado(textBox_filtroValor.Text,
+                dataGridView_productoTerminado.DataSource = new BD_Producto().getProductoTerminado(textBox_filtroValor.Text,
                     "Cualquiera", false, null);
                 // No row stays selected after filtering, so the edit fields fill only on an
                 // explicit click.
@@ -143,7 +142,7 @@ namespace SyviNor
             }
         }
 
-        private Obj_Producto guardarPTerminado(S_Opcion contexto)
+        private Obj_Producto armarPTerminado(S_Opcion contexto)
         {
             var producto = new Obj_Producto();
 
@@ -168,9 +167,8 @@ namespace SyviNor
 
                 // A failed save shows nothing from this method and keeps the entered values,
                 // because the catch is empty.
-                Obj_Producto producto = guardarPTerminado(S_Opcion.Insertar);
-                var bd_producto = new BD_Producto();
-                bd_producto.setProductoTerminado(producto, S_Opcion.Insertar);
+                Obj_Producto producto = armarPTerminado(S_Opcion.Insertar);
+                new BD_Producto().setProductoTerminado(producto, S_Opcion.Insertar);
 
                 new S_Excepcion("I", "Producto creado con éxito");
                 limpiarTodo();
@@ -194,9 +192,8 @@ namespace SyviNor
             {
                 Cursor = Cursors.WaitCursor;
 
-                Obj_Producto producto = guardarPTerminado(S_Opcion.Actualizar);
-                var bd_producto = new BD_Producto();
-                bd_producto.setProductoTerminado(producto, S_Opcion.Actualizar);
+                Obj_Producto producto = armarPTerminado(S_Opcion.Actualizar);
+                new BD_Producto().setProductoTerminado(producto, S_Opcion.Actualizar);
 
                 new S_Excepcion("I", "Producto guardado con éxito");
                 limpiarTodo();
@@ -227,8 +224,7 @@ namespace SyviNor
                     textBox_productoTerminado.Text =
                         dataGridView_productoTerminado.SelectedCells[0].OwningRow.Cells["Descripción"].Value.ToString();
 
-                    var bd_producto = new BD_Producto();
-                    dataGridView_productoFormato.DataSource = bd_producto.getProductoFormato(producto, false);
+                    dataGridView_productoFormato.DataSource = new BD_Producto().getProductoFormato(producto, false);
                     // These names must match the columns returned by getProductoFormato. A missing
                     // one throws, and the catch below sends the user back to the first tab.
                     dataGridView_productoFormato.Columns["Código Producto"].Visible = false;
@@ -300,7 +296,7 @@ namespace SyviNor
             }
         }
 
-        private Obj_Producto guardarPFormato(S_Opcion contexto)
+        private Obj_Producto armarPFormato(S_Opcion contexto)
         {
             var producto = new Obj_Producto();
 
@@ -330,9 +326,8 @@ namespace SyviNor
             {
                 Cursor = Cursors.WaitCursor;
 
-                Obj_Producto producto = guardarPFormato(S_Opcion.Insertar);
-                var bd_producto = new BD_Producto();
-                bd_producto.setProductoFormato(producto, S_Opcion.Insertar);
+                Obj_Producto producto = armarPFormato(S_Opcion.Insertar);
+                new BD_Producto().setProductoFormato(producto, S_Opcion.Insertar);
 
                 new S_Excepcion("I", "Producto formato creado con éxito");
                 limpiarFormato();
@@ -352,9 +347,8 @@ namespace SyviNor
             {
                 Cursor = Cursors.WaitCursor;
 
-                Obj_Producto producto = guardarPFormato(S_Opcion.Actualizar);
-                var bd_producto = new BD_Producto();
-                bd_producto.setProductoFormato(producto, S_Opcion.Actualizar);
+                Obj_Producto producto = armarPFormato(S_Opcion.Actualizar);
+                new BD_Producto().setProductoFormato(producto, S_Opcion.Actualizar);
 
                 new S_Excepcion("I", "Producto formato guardado con éxito");
                 limpiarFormato();
