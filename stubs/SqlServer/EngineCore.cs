@@ -283,7 +283,7 @@ public sealed class SqliteEngine : IEngine
             if (n < 0) throw Err.E(536, "Invalid length parameter passed to the RIGHT function.");
             return s.Substring(s.Length - n);
         });
-        F("tsql_len", a => a[0] == null ? null : (object)(long)((string)a[0]).TrimEnd(' ').Length);
+        F("tsql_len", a => a[0] == null ? null : (long)((string)a[0]).TrimEnd(' ').Length);
         F("tsql_upper", a => (a[0] as string)?.ToUpperInvariant());
         F("tsql_lower", a => (a[0] as string)?.ToLowerInvariant());
         F("tsql_replicate", a => a[0] == null || a[1] == null ? null : string.Concat(Enumerable.Repeat((string)a[0], (int)Math.Max(0, L(a[1])))));

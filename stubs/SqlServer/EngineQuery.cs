@@ -7,7 +7,7 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 namespace SqlServerStandIn;
 
 sealed record Col(string Name, TT T, string Sql);
-sealed class Src { public string Alias, A; public List<Col> Cols; }
+sealed class Src { public string Alias, SqlAlias; public List<Col> Cols; }
 sealed class Scope { public List<Src> Srcs = new(); public Scope Outer; public bool Agg; }
 readonly record struct X(string S, TT T);
 sealed class Q { public string Sql; public List<Col> Cols; public List<(string Var, AssignmentKind K)> Assign; }
@@ -20,10 +20,10 @@ sealed class Tr
     public readonly List<(string Name, object Value)> Prm = new();
     readonly Dictionary<string, string> varPrm = new(StringComparer.OrdinalIgnoreCase);
     readonly string now = DateTime.Now.ToString(Conv.IsoFmt, Inv);
-    int n;
+    int aliasCount;
     SqliteEngine Eng => R.E;
     public Tr(Run r, Frame f) { R = r; F = f; }
-    string NewA() => "t" + n++;
+    string NewSqlAlias() => "t" + aliasCount++;
     static string Qi(string s) => SqliteEngine.Qi(s);
     static string Lit(object v) => v switch
     {
@@ -50,7 +50,7 @@ sealed class Tr
             to.K == SqlKind.Decimal && to.P == 0 ? TT.Dec(38, 10) : to);
     }
     static TT Target(TT t) => t.K switch { SqlKind.Decimal => TT.AnyDec, SqlKind.NVarChar => TT.Str(8000), SqlKind.DateTime => TT.DateTime, SqlKind.Bit => TT.Bit, _ => t };
-    static X S(X x) => x.T.IsStr || x.T.Null ? x : Cv(x, TT.Str(30));
+    static X AsStr(X x) => x.T.IsStr || x.T.Null ? x : Cv(x, TT.Str(30));
     static X Dt(X x) => x.T.K == SqlKind.DateTime && !x.T.Null ? x : Cv(x, TT.DateTime);
 
     static (X, X) Unify(X a, X b)
@@ -138,9 +138,9 @@ sealed class Tr
                 { var v = long.Parse(i.Value, Inv); return new X(v.ToString(Inv), v > int.MaxValue || v < int.MinValue ? TT.BigInt : TT.Int); }
             case NumericLiteral nl:
                 {
-                    var s = nl.Value; int dot = s.IndexOf('.'); int sc2 = dot < 0 ? 0 : s.Length - dot - 1;
+                    var s = nl.Value; int dot = s.IndexOf('.'); int scale = dot < 0 ? 0 : s.Length - dot - 1;
                     int p = s.Replace(".", "").TrimStart('0').Length;
-                    return new X(D(double.Parse(s, Inv)), TT.Dec(Math.Max(Math.Max(p, sc2), 1), sc2));
+                    return new X(D(double.Parse(s, Inv)), TT.Dec(Math.Max(Math.Max(p, scale), 1), scale));
                 }
             case RealLiteral rl: return new X(D(double.Parse(rl.Value, Inv)), TT.Float);
             case MoneyLiteral ml: return new X(D(double.Parse(ml.Value.TrimStart('$'), Inv)), TT.Dec(19, 4));
@@ -164,8 +164,8 @@ sealed class Tr
                 }
             case BinaryExpression b: return Arith(b.BinaryExpressionType, E(b.FirstExpression, sc), E(b.SecondExpression, sc));
             case FunctionCall fc: return Func(fc, sc);
-            case LeftFunctionCall lf: { var s = S(E(lf.Parameters[0], sc)); return new X($"tsql_left({s.S}, {Cv(E(lf.Parameters[1], sc), TT.Int).S})", s.T); }
-            case RightFunctionCall rf: { var s = S(E(rf.Parameters[0], sc)); return new X($"tsql_right({s.S}, {Cv(E(rf.Parameters[1], sc), TT.Int).S})", s.T); }
+            case LeftFunctionCall lf: { var s = AsStr(E(lf.Parameters[0], sc)); return new X($"tsql_left({s.S}, {Cv(E(lf.Parameters[1], sc), TT.Int).S})", s.T); }
+            case RightFunctionCall rf: { var s = AsStr(E(rf.Parameters[0], sc)); return new X($"tsql_right({s.S}, {Cv(E(rf.Parameters[1], sc), TT.Int).S})", s.T); }
             case ConvertCall cv:
                 return Cv(E(cv.Parameter, sc), SqliteEngine.TypeOf(cv.DataType, true), cv.Style == null ? 0 : int.Parse(((Literal)cv.Style).Value, Inv));
             case CastCall cc: return Cv(E(cc.Parameter, sc), SqliteEngine.TypeOf(cc.DataType, true));
@@ -236,7 +236,7 @@ sealed class Tr
                 if (hit != null) throw Err.E(209, $"Ambiguous column name '{col}'.");
                 hit = src; hc = cc;
             }
-            if (hit != null) return new X(hit.A == null ? hc.Sql : hit.A + "." + hc.Sql, hc.T);
+            if (hit != null) return new X(hit.SqlAlias == null ? hc.Sql : hit.SqlAlias + "." + hc.Sql, hc.T);
         }
         if (qual != null) throw Err.E(4104, $"The multi-part identifier \"{string.Join(".", ids)}\" could not be bound.");
         throw Err.E(207, $"Invalid column name '{col}'.");
@@ -284,20 +284,20 @@ sealed class Tr
             case "DATEPART": Need(2, 2); return new X($"tsql_datepart('{DatePartArg(ps[0])}', {Dt(P(1)).S})", TT.Int);
             case "YEAR": case "MONTH": case "DAY":
                 Need(1, 1); return new X($"tsql_datepart('{Conv.Part(name)}', {Dt(P(0)).S})", TT.Int);
-            case "LEN": Need(1, 1); return new X($"tsql_len({S(P(0)).S})", TT.Int);
-            case "UPPER": case "LOWER": { Need(1, 1); var a = S(P(0)); return new X($"tsql_{name.ToLowerInvariant()}({a.S})", a.T); }
-            case "LTRIM": case "RTRIM": case "TRIM": { Need(1, 1); var a = S(P(0)); return new X($"{name.ToLowerInvariant()}({a.S}, ' ')", a.T); }
+            case "LEN": Need(1, 1); return new X($"tsql_len({AsStr(P(0)).S})", TT.Int);
+            case "UPPER": case "LOWER": { Need(1, 1); var a = AsStr(P(0)); return new X($"tsql_{name.ToLowerInvariant()}({a.S})", a.T); }
+            case "LTRIM": case "RTRIM": case "TRIM": { Need(1, 1); var a = AsStr(P(0)); return new X($"{name.ToLowerInvariant()}({a.S}, ' ')", a.T); }
             case "SUBSTRING":
-                { Need(3, 3); var a = S(P(0)); return new X($"tsql_substring({a.S}, {Cv(P(1), TT.Int).S}, {Cv(P(2), TT.Int).S})", a.T); }
-            case "REPLACE": Need(3, 3); return new X($"tsql_replace({S(P(0)).S}, {S(P(1)).S}, {S(P(2)).S})", TT.Str(8000));
+                { Need(3, 3); var a = AsStr(P(0)); return new X($"tsql_substring({a.S}, {Cv(P(1), TT.Int).S}, {Cv(P(2), TT.Int).S})", a.T); }
+            case "REPLACE": Need(3, 3); return new X($"tsql_replace({AsStr(P(0)).S}, {AsStr(P(1)).S}, {AsStr(P(2)).S})", TT.Str(8000));
             case "CHARINDEX":
-                Need(2, 3); return new X($"tsql_charindex({S(P(0)).S}, {S(P(1)).S}{(ps.Count > 2 ? ", " + Cv(P(2), TT.Int).S : "")})", TT.Int);
-            case "REPLICATE": Need(2, 2); return new X($"tsql_replicate({S(P(0)).S}, {Cv(P(1), TT.Int).S})", TT.Str(8000));
+                Need(2, 3); return new X($"tsql_charindex({AsStr(P(0)).S}, {AsStr(P(1)).S}{(ps.Count > 2 ? ", " + Cv(P(2), TT.Int).S : "")})", TT.Int);
+            case "REPLICATE": Need(2, 2); return new X($"tsql_replicate({AsStr(P(0)).S}, {Cv(P(1), TT.Int).S})", TT.Str(8000));
             case "SPACE": Need(1, 1); return new X($"tsql_replicate(' ', {Cv(P(0), TT.Int).S})", TT.Str(8000));
-            case "REVERSE": { Need(1, 1); var a = S(P(0)); return new X($"tsql_reverse({a.S})", a.T); }
+            case "REVERSE": { Need(1, 1); var a = AsStr(P(0)); return new X($"tsql_reverse({a.S})", a.T); }
             case "CONCAT":
                 {
-                    var xs = ps.Select(p => S(E(p, sc))).ToList();
+                    var xs = ps.Select(p => AsStr(E(p, sc))).ToList();
                     return new X("(" + string.Join(" || ", xs.Select(x => $"coalesce({x.S}, '')")) + ")", TT.Str(Math.Min(8000, xs.Sum(x => x.T.L))));
                 }
             case "ABS": { Need(1, 1); var a = P(0); return new X($"abs({a.S})", a.T); }
@@ -350,7 +350,7 @@ sealed class Tr
             case BooleanParenthesisExpression pb: return $"({B(pb.Expression, sc)})";
             case BooleanIsNullExpression isn: return $"({E(isn.Expression, sc).S} IS {(isn.IsNot ? "NOT " : "")}NULL)";
             case LikePredicate lp:
-                return $"({(lp.NotDefined ? "NOT " : "")}tsql_like({S(E(lp.FirstExpression, sc)).S}, {S(E(lp.SecondExpression, sc)).S}{(lp.EscapeExpression != null ? ", " + S(E(lp.EscapeExpression, sc)).S : "")}))";
+                return $"({(lp.NotDefined ? "NOT " : "")}tsql_like({AsStr(E(lp.FirstExpression, sc)).S}, {AsStr(E(lp.SecondExpression, sc)).S}{(lp.EscapeExpression != null ? ", " + AsStr(E(lp.EscapeExpression, sc)).S : "")}))";
             case InPredicate ip:
                 {
                     var a = E(ip.Expression, sc); string not = ip.NotDefined ? "NOT " : "";
@@ -421,7 +421,7 @@ sealed class Tr
                         var qual = st.Qualifier?.Identifiers.Last().Value;
                         var srcs = sc.Srcs.Where(s => qual == null || s.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)).ToList();
                         if (srcs.Count == 0) throw qual == null ? Err.E(263, "Must specify table to select from.") : Err.E(4104, $"The multi-part identifier \"{qual}\" could not be bound.");
-                        foreach (var s in srcs) foreach (var c in s.Cols) Add(new X(s.A + "." + c.Sql, c.T), c.Name);
+                        foreach (var s in srcs) foreach (var c in s.Cols) Add(new X(s.SqlAlias + "." + c.Sql, c.T), c.Name);
                         break;
                     }
                 case SelectSetVariable sv:
@@ -497,7 +497,7 @@ sealed class Tr
             case NamedTableReference nt:
                 {
                     var name = nt.SchemaObject.BaseIdentifier.Value; var schema = nt.SchemaObject.SchemaIdentifier?.Value;
-                    var src = new Src { Alias = nt.Alias?.Value ?? name, A = NewA() };
+                    var src = new Src { Alias = nt.Alias?.Value ?? name, SqlAlias = NewSqlAlias() };
                     sc.Srcs.Add(src);
                     if (schema != null && schema.Equals("information_schema", StringComparison.OrdinalIgnoreCase))
                     {
@@ -507,17 +507,17 @@ sealed class Tr
                             _ => throw Err.E(208, $"Invalid object name '{schema}.{name}'.")
                         };
                         src.Cols = defs.Select(d => new Col(d.Item1, d.Item2, d.Item1)).ToList();
-                        return $"{tbl} AS {src.A}";
+                        return $"{tbl} AS {src.SqlAlias}";
                     }
                     if (Eng.Tables.TryGetValue(name, out var tb))
                     {
                         src.Cols = tb.Cols.Select(c => new Col(c.Name, c.T, Qi(c.Name))).ToList();
-                        return $"{Qi(tb.Name)} AS {src.A}";
+                        return $"{Qi(tb.Name)} AS {src.SqlAlias}";
                     }
                     if (Eng.Views.TryGetValue(name, out var v))
                     {
                         var q = ViewQuery(v); src.Cols = q.Cols;
-                        return $"({q.Sql}) AS {src.A}";
+                        return $"({q.Sql}) AS {src.SqlAlias}";
                     }
                     throw Err.E(208, $"Invalid object name '{(schema != null ? schema + "." : "")}{name}'.");
                 }
@@ -525,9 +525,9 @@ sealed class Tr
                 {
                     var q = Query(dt.QueryExpression, null);
                     var cols = dt.Columns.Count > 0 ? q.Cols.Select((c, i) => c with { Name = dt.Columns[i].Value }).ToList() : q.Cols;
-                    var src = new Src { Alias = dt.Alias.Value, A = NewA(), Cols = cols };
+                    var src = new Src { Alias = dt.Alias.Value, SqlAlias = NewSqlAlias(), Cols = cols };
                     sc.Srcs.Add(src);
-                    return $"({q.Sql}) AS {src.A}";
+                    return $"({q.Sql}) AS {src.SqlAlias}";
                 }
             case QualifiedJoin qj:
                 {
@@ -594,8 +594,8 @@ sealed class Tr
 
     Scope TargetScope(TableReference tr, Table t, out string a)
     {
-        var sc = new Scope(); a = NewA();
-        sc.Srcs.Add(new Src { Alias = (tr as NamedTableReference)?.Alias?.Value ?? ((NamedTableReference)tr).SchemaObject.BaseIdentifier.Value, A = a, Cols = t.Cols.Select(c => new Col(c.Name, c.T, Qi(c.Name))).ToList() });
+        var sc = new Scope(); a = NewSqlAlias();
+        sc.Srcs.Add(new Src { Alias = (tr as NamedTableReference)?.Alias?.Value ?? ((NamedTableReference)tr).SchemaObject.BaseIdentifier.Value, SqlAlias = a, Cols = t.Cols.Select(c => new Col(c.Name, c.T, Qi(c.Name))).ToList() });
         return sc;
     }
 

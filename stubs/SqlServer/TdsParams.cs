@@ -60,8 +60,7 @@ static class TdsParams
                 var mag = new BigInteger(r.Bytes(n - 1), isUnsigned: true);
                 for (; scale > 28; scale--) mag /= 10;
                 if (mag > new BigInteger(decimal.MaxValue)) throw new SqlServerException(8115, "Arithmetic overflow error converting numeric to data type numeric.");
-                var m = (decimal)mag;
-                int[] bits = decimal.GetBits(m);
+                int[] bits = decimal.GetBits((decimal)mag);
                 return new decimal(bits[0], bits[1], bits[2], !positive, (byte)scale);
             }
             case 0x28: // DATEN

@@ -49,8 +49,8 @@ sealed class TdsSink : IResultSink
     {
         if (cols == null) return;
         rows++;
-        var w = new TdsWriter(); // the whole row first: a bad value must not leave half a ROW token
-        w.U8(0xD1);
+        var row = new TdsWriter(); // the whole row first: a bad value must not leave half a ROW token
+        row.U8(0xD1);
         for (int i = 0; i < cols.Count; i++)
         {
             var c = cols[i];
@@ -60,29 +60,29 @@ sealed class TdsSink : IResultSink
             switch (c.Kind)
             {
                 case SqlKind.Bit:
-                    if (v == null) w.U8(0); else { w.U8(1); w.U8(Convert.ToBoolean(v, inv) ? 1 : 0); }
+                    if (v == null) row.U8(0); else { row.U8(1); row.U8(Convert.ToBoolean(v, inv) ? 1 : 0); }
                     break;
                 case SqlKind.Int:
-                    if (v == null) w.U8(0); else { w.U8(4); w.U32((uint)Convert.ToInt32(v, inv)); }
+                    if (v == null) row.U8(0); else { row.U8(4); row.U32((uint)Convert.ToInt32(v, inv)); }
                     break;
                 case SqlKind.BigInt:
-                    if (v == null) w.U8(0); else { w.U8(8); w.U64((ulong)Convert.ToInt64(v, inv)); }
+                    if (v == null) row.U8(0); else { row.U8(8); row.U64((ulong)Convert.ToInt64(v, inv)); }
                     break;
                 case SqlKind.Decimal:
-                    if (v == null) w.U8(0); else WriteDecimal(w, Convert.ToDecimal(v, inv), Precision(c), Scale(c));
+                    if (v == null) row.U8(0); else WriteDecimal(row, Convert.ToDecimal(v, inv), Precision(c), Scale(c));
                     break;
                 case SqlKind.Float:
-                    if (v == null) w.U8(0); else { w.U8(8); w.U64((ulong)BitConverter.DoubleToInt64Bits(Convert.ToDouble(v, inv))); }
+                    if (v == null) row.U8(0); else { row.U8(8); row.U64((ulong)BitConverter.DoubleToInt64Bits(Convert.ToDouble(v, inv))); }
                     break;
                 case SqlKind.DateTime:
-                    if (v == null) w.U8(0); else WriteDateTime(w, Convert.ToDateTime(v, inv));
+                    if (v == null) row.U8(0); else WriteDateTime(row, Convert.ToDateTime(v, inv));
                     break;
                 default:
-                    WriteString(w, v == null ? null : Convert.ToString(v, inv), IsMax(c));
+                    WriteString(row, v == null ? null : Convert.ToString(v, inv), IsMax(c));
                     break;
             }
         }
-        this.w.Bytes(w.ToArray());
+        w.Bytes(row.ToArray());
     }
 
     public void Done(long? rowCount)
